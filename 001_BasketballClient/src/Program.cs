@@ -1,0 +1,18 @@
+using System;
+using System.Windows.Forms;
+
+namespace BasketballClient
+{
+	static class Program {
+		/// <summary>
+		/// The main entry point for the application.
+		/// </summary>
+		[STAThread]
+		static void Main() {
+			// Visual styles must be enabled before the first form is created.
+			Application.EnableVisualStyles();
+			Application.SetCompatibleTextRenderingDefault(false);
+			Application.Run( new FormMain() );
+		}
+	}
+}
