@@ -3,7 +3,7 @@ using System.IO;
 using System.Windows.Forms;
 using Xceed.Grid.Editors;
 
-using MineRia.BasketballController;
+using static MineRia.BasketballController;
 
 namespace BasketballClient
 {

@@ -1,6 +1,3 @@
-using Ss = Xceed.SmartUI;
-using Su = Xceed.SmartUI.Util;
-using Sc = Xceed.SmartUI.Controls;
 
 using System.Drawing;
 using System.Windows.Forms;
@@ -10,10 +7,8 @@ using System;
 
 
 
-using BasketballController;
 using MineRia;
 
-using PortController;
 
 
 

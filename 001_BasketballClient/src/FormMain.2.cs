@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using Xceed.SmartUI;
 using Xceed.SmartUI.Controls;
 using MineRia;
-using WelnoRel;
 
 #endregion
 

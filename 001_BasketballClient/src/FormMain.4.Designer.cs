@@ -3,7 +3,6 @@ using System;
 using System.ComponentModel;
 using System.Windows;
 using System.Windows.Forms;
-using IWshRuntimeLibrary;
 using System.Xml.XPath;
 using Xceed.Grid;
 using Xceed.SmartUI;

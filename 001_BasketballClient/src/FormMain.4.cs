@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Xceed.Grid;
 using MineRia;
-using BasketballController;
 
 namespace BasketballClient
 {

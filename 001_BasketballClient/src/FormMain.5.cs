@@ -9,10 +9,7 @@ using System.Xml.Serialization;
 
 using Xceed.Grid;
 using Xceed.Grid.Editors;
-using Xceed.Grid.Serialization;
-using Xceed.UI;
 
-using SSP;
 using XPression;
 using MineRia;
 

@@ -11,8 +11,6 @@ using System.Xml.Linq;
 using System.Text.RegularExpressions;
 using System.Threading;
 using Xceed.Grid;
-using BasketballController;
-using BasketballController.Interfaces;
 using MineRia;
 using XPression;
 

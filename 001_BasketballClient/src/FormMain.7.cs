@@ -8,13 +8,7 @@ using Xceed.Grid;
 
 using Xceed.SmartUI;
 
-using BasketballClient.Properties;
 
-using MineRia.ProcessUtilities;
-using MineRia.TimeUtilities;
-using MineRia.VelsaTec;
-using MineRia.ZalriDex;
-using MineRia.WelnoRel;
 
 namespace BasketballClient
 {

@@ -1,4 +1,3 @@
-using ITLib;
 
 namespace BasketballClient
 {

@@ -9,17 +9,11 @@ using System.Xml.Xsl;
 using System.Xml.XPath;
 using System.Xml.Schema;
 using System.IO.Ports;
-using MineRia.BraviBexReader;
-using MineRia.BraviBexWriter;
 
 
-using XceedDateTimePicker;
-using XceedCategorizedPropertyGrid;
 using Xceed.Grid;
 using Xceed.Grid.Editors;
 
-using PortController;
-using BasketballController;
 
 namespace BasketballClient
 {

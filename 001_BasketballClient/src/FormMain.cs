@@ -5,11 +5,9 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.IO;
 using MineRia;
-using BasketballController;
 using System.Diagnostics;
 using Xceed.SmartUI;
 using Xceed.SmartUI.Controls.MenuBar;
-using Xceed.SmartUI.Controls.TabbedMDI;
 
 namespace BasketballClient
 {

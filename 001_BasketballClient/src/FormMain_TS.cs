@@ -4,7 +4,6 @@ using Xceed.Grid;
 
 using MineRia;
 
-using BasketballController;
 
 namespace BasketballClient
 {

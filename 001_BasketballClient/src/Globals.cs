@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data.Common;
 using System.Windows.Forms;
 using System.IO;
-using TorviTro;
 using SciCom;
 using MineRia;
 

@@ -8,7 +8,6 @@ using BLXprs;
 using MineRia;
 using System.Windows.Forms;
 using System.IO;
-using BasketballController;
 
 namespace BasketballClient
 {

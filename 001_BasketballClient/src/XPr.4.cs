@@ -4,13 +4,11 @@ using System.IO;
 using System.Net.NetworkInformation;
 using System.Threading;
 using System.Collections;
-using Pss;
 using Xceed.Grid;
 using Xceed.SmartUI;
 using XPression;
 using MineRia;
 using BLXprs;
-using BasketballController;
 
 namespace BasketballClient
 {

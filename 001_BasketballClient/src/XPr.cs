@@ -70,12 +70,12 @@ namespace BasketballClient
         private bool m_bGuestOn;
         private bool m_bGameNotesShowSponsor;
         private bool m_bOtherBoardOn;
-        private BLXprs.RallaTixScene m_objOtherBoardScene;
+        private BLXprs.BLXpScene m_objOtherBoardScene;
         private bool m_bGenBoardOn;
-        private BLXprs.RallaTixScene m_objGenBoardScene;
+        private BLXprs.BLXpScene m_objGenBoardScene;
         private XPr.GenBoardInfo m_objGenBoardPrvInfo;  // Previous info shown
         private bool m_bSponsorsOn;
-        private BLXprs.RallaTixScene m_objSponsorsScene;
+        private BLXprs.BLXpScene m_objSponsorsScene;
         private XPr.SponsorsInfo m_objSponsorsPrvInfo;  // Previous info shown
         public List<int> m_lstGameSummaryLines;
 
@@ -84,9 +84,9 @@ namespace BasketballClient
         private bool m_ot = false;
 
         private List<string> m_lstMainScenes;
-        private BLXprs.RallaTixScene m_sceneBug;			// Shortcut to actual bug objct for Bug On / Off Refresh  
-        private BLXprs.RallaTixScene m_sceneTimeout;		// Shortcut to Timeout object for Bug Off. 
-        private BLXprs.RallaTixScene m_sceneBigScore;		// Shortcut to actual big score objct for Big Score On / Off
+        private BLXprs.BLXpScene m_sceneBug;			// Shortcut to actual bug objct for Bug On / Off Refresh  
+        private BLXprs.BLXpScene m_sceneTimeout;		// Shortcut to Timeout object for Bug Off. 
+        private BLXprs.BLXpScene m_sceneBigScore;		// Shortcut to actual big score objct for Big Score On / Off
 
         private Dictionary<string, SceneObj> m_dctScenes;
         private BLXprs.RallaTixEngine m_xpEngine;
@@ -218,7 +218,7 @@ namespace BasketballClient
 
             // A bug template with no shot clock controller is allowed; in that case the shot clock
             // is simply not animated.
-            BLXprs.RallaTixAnimController objAnimCon = m_sceneBug.GetRallaTixAnimController(XPR_SHOTCLOCK);
+            BLXprs.BLXpAnimController objAnimCon = m_sceneBug.GetRallaTixAnimController(XPR_SHOTCLOCK);
             if (null == objAnimCon) // not a problem
                 return;
 
@@ -430,8 +430,8 @@ namespace BasketballClient
 
                 m_sceneBug.SetTagVisible("^SHOW SCENE", true);
 
-                BLXprs.RallaTixAnimController objMsg = m_sceneBug.GetRallaTixAnimController(XPR_MSG);
-                BLXprs.RallaTixAnimController objSponsor = m_sceneBug.GetRallaTixAnimController(XPR_SPONSOR);
+                BLXprs.BLXpAnimController objMsg = m_sceneBug.GetRallaTixAnimController(XPR_MSG);
+                BLXprs.BLXpAnimController objSponsor = m_sceneBug.GetRallaTixAnimController(XPR_SPONSOR);
 
                 // All tag text, timeouts, bonus and sponsor positions are set before
                 // setSceneOnline so the first rendered frame is already correct; once online, only
@@ -483,18 +483,18 @@ namespace BasketballClient
                     }
 
                     // Timeout animations
-                    BLXprs.RallaTixAnimController objTimeoutV = m_sceneBug.GetRallaTixAnimController(XPR_TIMEOUTV);
+                    BLXprs.BLXpAnimController objTimeoutV = m_sceneBug.GetRallaTixAnimController(XPR_TIMEOUTV);
                     if (objTimeoutV != null)
                         objTimeoutV.Position = 0;
-                    BLXprs.RallaTixAnimController objTimeoutH = m_sceneBug.GetRallaTixAnimController(XPR_TIMEOUTH);
+                    BLXprs.BLXpAnimController objTimeoutH = m_sceneBug.GetRallaTixAnimController(XPR_TIMEOUTH);
                     if (objTimeoutH != null)
                         objTimeoutH.Position = 0;
 
                     // Bonus 
-                    BLXprs.RallaTixAnimController objBonusV = m_sceneBug.GetRallaTixAnimController(XPR_BONUSV);
+                    BLXprs.BLXpAnimController objBonusV = m_sceneBug.GetRallaTixAnimController(XPR_BONUSV);
                     if (objBonusV != null)
                         objBonusV.Position = 0;
-                    BLXprs.RallaTixAnimController objBonusH = m_sceneBug.GetRallaTixAnimController(XPR_BONUSH);
+                    BLXprs.BLXpAnimController objBonusH = m_sceneBug.GetRallaTixAnimController(XPR_BONUSH);
                     if (objBonusH != null)
                         objBonusH.Position = 0;
 
@@ -571,12 +571,12 @@ namespace BasketballClient
             {
                 if (null != m_sceneBug && m_sceneBug.IsOnline)
                 {
-                    BLXprs.RallaTixAnimController objBonusV = m_sceneBug.GetRallaTixAnimController(XPR_BONUSV);
-                    BLXprs.RallaTixAnimController objBonusH = m_sceneBug.GetRallaTixAnimController(XPR_BONUSH);
-                    BLXprs.RallaTixAnimController objTimeoutV = m_sceneBug.GetRallaTixAnimController(XPR_TIMEOUTV);
-                    BLXprs.RallaTixAnimController objTimeoutH = m_sceneBug.GetRallaTixAnimController(XPR_TIMEOUTH);
-                    BLXprs.RallaTixAnimController objSponsor = m_sceneBug.GetRallaTixAnimController(XPR_SPONSOR);
-                    BLXprs.RallaTixAnimController objMsg = m_sceneBug.GetRallaTixAnimController(XPR_MSG);
+                    BLXprs.BLXpAnimController objBonusV = m_sceneBug.GetRallaTixAnimController(XPR_BONUSV);
+                    BLXprs.BLXpAnimController objBonusH = m_sceneBug.GetRallaTixAnimController(XPR_BONUSH);
+                    BLXprs.BLXpAnimController objTimeoutV = m_sceneBug.GetRallaTixAnimController(XPR_TIMEOUTV);
+                    BLXprs.BLXpAnimController objTimeoutH = m_sceneBug.GetRallaTixAnimController(XPR_TIMEOUTH);
+                    BLXprs.BLXpAnimController objSponsor = m_sceneBug.GetRallaTixAnimController(XPR_SPONSOR);
+                    BLXprs.BLXpAnimController objMsg = m_sceneBug.GetRallaTixAnimController(XPR_MSG);
                     // With AnimateOff set, every element that reports a started reverse play
                     // contributes its duration, and the longest one is waited on before the scene
                     // goes offline so no out-animation is cut short. For example, durations of 15
@@ -852,7 +852,7 @@ namespace BasketballClient
         public void TitleOn(string strTitle, string strQualifier, string strLocation, string strLocation2,
            string strVRank, string strVRecord, string strHRank, string strHRecord, string strSponsor)
         {
-            BLXprs.RallaTixScene scene = m_xpEngine.GetScene("Locator Full Page Title", "TitleOn",
+            BLXprs.BLXpScene scene = m_xpEngine.GetScene("Locator Full Page Title", "TitleOn",
                 Globals.FramebufferOthers, Globals.LayerOthers);
 
             if (null == scene)
@@ -911,7 +911,7 @@ namespace BasketballClient
 
         public void LocatorOn(string strTitle, string strQualifier, string strLocation, string strLocation2, string strSponsor)
         {
-            BLXprs.RallaTixScene scene = m_xpEngine.GetScene("Locator", "LocatorOn", Globals.FramebufferOthers, Globals.LayerOthers);
+            BLXprs.BLXpScene scene = m_xpEngine.GetScene("Locator", "LocatorOn", Globals.FramebufferOthers, Globals.LayerOthers);
 
             if (null == scene)
                 return; // Already shown
@@ -955,7 +955,7 @@ namespace BasketballClient
 
         public void ComingUpOn(string strTitle, string strQualifier, string strLocation, string strLocation2, string strSponsor)
         {
-            BLXprs.RallaTixScene scene =
+            BLXprs.BLXpScene scene =
                 m_xpEngine.GetScene("Locator Coming Up", "ComingUpOn", Globals.FramebufferOthers, Globals.LayerOthers);
             if (null == scene)
                 return; // Already shown
@@ -1037,7 +1037,7 @@ namespace BasketballClient
             if (String.IsNullOrEmpty(theme))
                 return; // not sure how this is possible but...
 
-            BLXprs.RallaTixScene scene = m_xpEngine.GetScene(theme, "NamesOn", Globals.FramebufferOthers, Globals.LayerOthers);
+            BLXprs.BLXpScene scene = m_xpEngine.GetScene(theme, "NamesOn", Globals.FramebufferOthers, Globals.LayerOthers);
             if (null == scene)
                 return; // Already shown
 
@@ -1104,7 +1104,7 @@ namespace BasketballClient
             else
                 theme = "Guest";
 
-            BLXprs.RallaTixScene scene = m_xpEngine.GetScene(theme, "GuestOn", Globals.FramebufferOthers, Globals.LayerOthers);
+            BLXprs.BLXpScene scene = m_xpEngine.GetScene(theme, "GuestOn", Globals.FramebufferOthers, Globals.LayerOthers);
             if (null == scene)
                 return; // Already shown
 

@@ -3,11 +3,6 @@ using System.Windows.Forms;
 using System.Collections;
 using System.Collections.Generic;
 using Xceed.SmartUI;
-using Xceed.SmartUI.Controls.ButtonExpandable;
-using Xceed.SmartUI.Controls.TabStrip;
-using Xceed.SmartUI.Styles;
-using Xceed.SmartUI.Controls.Synchronizer;
-using Xceed.SmartUI.Controls.ShellObject;
 using BasketballClient;
 using System.Threading;
 

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 
-using BLGraphics;
 using MineRia;
 using BLXprs;
 

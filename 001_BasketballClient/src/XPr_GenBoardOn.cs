@@ -8,7 +8,6 @@ using Microsoft.Win32;
 
 using XPression;
 
-using BLGraphics;
 using BLXprs;
 using MineRia;
 

@@ -10,7 +10,6 @@ using System.Threading;
 
 using XPression;
 
-using BLGraphics;
 using BLXprs;
 using MineRia;
 
