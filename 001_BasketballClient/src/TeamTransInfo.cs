@@ -4,7 +4,7 @@ using System.Xml.Linq;
 
 namespace BasketballClient
 {
-    public class TeamTransInfoSvr
+    public class TeamTransInfo
     {
         public string Name = string.Empty;
         public string Code = string.Empty;
@@ -12,10 +12,10 @@ namespace BasketballClient
         public string Nickname = string.Empty;
         public string Longname = string.Empty;
 
-        public TeamTransInfoSvr()
+        public TeamTransInfo()
         { }
 
-        public TeamTransInfoSvr(string strName, string strCode, string strCity, string strNickname, string strLongname)
+        public TeamTransInfo(string strName, string strCode, string strCity, string strNickname, string strLongname)
         {
             Name = strName;
             Code = strCode;
@@ -72,15 +72,15 @@ namespace BasketballClient
         /// <summary>
         /// Returns null when the string cannot be parsed. The failure is logged, not thrown.
         /// </summary>
-        public static TeamTransInfoSvr ObjectFromXMLString(string strXML)
+        public static TeamTransInfo ObjectFromXMLString(string strXML)
         {
-            TeamTransInfoSvr objInfo = null;
+            TeamTransInfo objInfo = null;
             try
             {
                 XElement xelInfo = XElement.Parse(strXML);
                 if (xelInfo != null)
                 {
-                    objInfo = new TeamTransInfoSvr();
+                    objInfo = new TeamTransInfo();
                     objInfo.FromXElement(xelInfo);
                 }
             }
