@@ -451,6 +451,7 @@ namespace XPression
         private readonly Dictionary<string, xpScene> m_scenes = new Dictionary<string, xpScene>();
         private readonly List<string> m_sceneNames = new List<string>();
         private readonly Dictionary<string, xpMaterial> m_materials = new Dictionary<string, xpMaterial>();
+        private readonly Dictionary<string, xpTransition> m_transitions = new Dictionary<string, xpTransition>();
 
         public xpProject ActiveProject { get; private set; }
 
@@ -526,6 +527,20 @@ namespace XPression
                 {
                     material = new xpMaterial(name);
                     m_materials.Add(name, material);
+                }
+            }
+            return true;
+        }
+
+        // A transition of any name exists, created on first lookup and kept.
+        public bool GetTransitionByName(string name, out xpTransition transition)
+        {
+            lock (m_transitions)
+            {
+                if (!m_transitions.TryGetValue(name, out transition))
+                {
+                    transition = new xpTransition();
+                    m_transitions.Add(name, transition);
                 }
             }
             return true;
