@@ -1024,7 +1024,6 @@ namespace BasketballClient {
             this.TabsMain.SelectedIndex = 0;
             this.TabsMain.Size = new System.Drawing.Size(1150, 662);
             this.TabsMain.TabIndex = 2;
-            this.TabsMain.MouseClick += new System.Windows.Forms.MouseEventHandler(this.GrdTeamStatsGroup_MouseClick);
             // 
             // TbpgScorebug
             // 

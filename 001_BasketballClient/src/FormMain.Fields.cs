@@ -1,8 +1,96 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+
 namespace BasketballClient
 {
-    // The fields of the controls and components that InitializeComponent creates.
     public partial class FormMain
     {
+        private const int INTF_VERSION = 207;   // Version 2.07, as XPr expects
+        private readonly int m_nMaxLineUp = 13;
+        private const int mc_nMaxGameSummaryStats = 20;
+
+        private static bool s_bStartupOK = false;
+        private static bool s_bTrialVersionDone = false;
+
+        private bool m_bIniting = false;
+        private bool m_bIsClosing = false;
+        private bool m_bConnected = false;
+        private bool m_bXPrWorkerStopped = true;
+        private bool m_bIgnoreEvents = false;
+        private bool m_bIgnoreOutput = false;
+        private bool m_bFillData = false;
+
+        private FormWaitConnect m_formConnect = null;
+        private FormAutoPilot m_formShowPackets = null;
+
+        // Game clock and shot clock
+        private TimeSpan m_clock1;
+        private DateTime m_time1;
+        private int m_prevSecond = 0;
+        private Int64 m_prevSecond10ths = 0;
+        private TimeSpan m_clockSC;
+        private DateTime m_timeSC;
+        private int m_prevSCSec10 = 0;
+
+        // Name keys and guest
+        private bool m_b1LeftNameOn = false;
+        private bool m_b1MidNameOn = false;
+        private bool m_b1RightNameOn = false;
+        private bool m_b2NameOn = false;
+        private bool m_b3NameOn = false;
+        private bool m_bGuestOn = false;
+
+        // Team stats groups
+        private List<TeamStatsGroupInfo> m_lstTeamStatsGroups = new List<TeamStatsGroupInfo>();
+        private bool m_bTeamStatsOn = false;
+        private bool m_bTeamStatsDirty = false;
+        private int m_nFindTeamStatsGroupNdx = -1;
+        private Xceed.Grid.Cell m_cellCurTeamStatsGroup = null;
+        private Xceed.Grid.Cell m_cellCurTeamStats = null;
+
+        // Game summary groups
+        private List<GameSummaryGroupInfo> m_lstGameSummaryGroups = new List<GameSummaryGroupInfo>();
+        private GameSummaryGroupInfo m_oNextGameSummaryGroup = null;
+        private bool m_bGameSummaryStatsOn = false;
+        private bool m_bGameSummaryInfoOn = false;
+        private bool m_bGameSummaryDirty = false;
+        private int m_nFindGameSummaryGroupNdx = -1;
+        private Xceed.Grid.Cell m_cellCurGameSummaryGroup = null;
+        private Xceed.Grid.Cell m_cellCurGameSummary = null;
+        private TextBox[] m_tbxGameSummaryInfo;
+
+        // Other game scores
+        private List<OtherGameScore> m_lstOtherGameScores = new List<OtherGameScore>();
+        private bool m_bOtherGameScoresOn = false;
+        private bool m_bOtherGameScoresDirty = false;
+        private Xceed.Grid.Cell m_cellCurOtherGameScores = null;
+        private Xceed.Grid.Editors.GridComboBox m_xcboOTGTeams;
+
+        // Sponsors groups
+        private List<SponsorsGroupInfo> m_lstSponsorsGroups = new List<SponsorsGroupInfo>();
+        private bool m_bSponsorsOn = false;
+        private bool m_bSponsorsDirty = false;
+        private bool m_bRenameSponsorsGroup = false;
+        private string m_strOldSponsorsGroup = string.Empty;
+        private int m_nFindSponsorsGroupNdx = -1;
+        private Xceed.Grid.Cell m_cellCurSponsorsGroup = null;
+        private ComboBox[] m_cboSponsors;
+
+        // Player info groups
+        private List<PlayerInfo> m_lstPlayerInfo = new List<PlayerInfo>();
+        private Player m_oPlayerInfoPlayer = null;
+        private string m_strPInfoNew = string.Empty;
+        private bool m_bPlayerInfoDirty = false;
+        private bool m_bPlayerInfoSlabOn = false;
+        private bool m_bPlayerInfoL3On = false;
+        private bool m_bPlayerInfoFSOn = false;
+        private bool m_bPlayerInfoNumSelfChange = false;
+        private bool m_bPlayerInfoPosSelfChange = false;
+        private ComboBox[] m_cboPInfoStatsFields;
+        private TextBox[,] m_tbxPInfoStatsValues;
+
+        // The controls and components that InitializeComponent creates.
         private System.ComponentModel.IContainer components = null;
         private Xceed.SmartUI.Controls.MenuBar.SmartMenuBar smartMenuBar1;
         private Xceed.SmartUI.Controls.MenuBar.MainMenuItem mainMenuItem1;
@@ -1645,7 +1733,5 @@ namespace BasketballClient
         private System.Windows.Forms.ToolStripMenuItem MnuItemTInfoRenameGroup;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator17;
         private System.Windows.Forms.ToolStripMenuItem MnuItemTInfoDeleteAllGroups;
-        private System.Drawing.SizeF AutoScaleDimensions;
-        private System.Drawing.Size ClientSize;
     }
 }

@@ -201,7 +201,7 @@ namespace BasketballClient
             this.MnuItemDeleteGameSummaryGroup.Name = "MnuItemDeleteGameSummaryGroup";
             this.MnuItemDeleteGameSummaryGroup.Size = new System.Drawing.Size(253, 22);
             this.MnuItemDeleteGameSummaryGroup.Text = "Delete Game Summary Group";
-            this.MnuItemDeleteGameSummaryGroup.Click += new System.EventHandler(this.MnuItemDeleteGameSummary_Click);
+            this.MnuItemDeleteGameSummaryGroup.Click += new System.EventHandler(this.MnuItemDeleteGameSummaryGroup_Click);
             // 
             // MnuItemAddGameSummaryGroup
             // 

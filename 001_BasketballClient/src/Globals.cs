@@ -51,20 +51,20 @@ namespace BasketballClient
         public static string LeaguesFolder = string.Empty;
         public static string LeaguePath = string.Empty;
         /// <summary>
-        /// Starts with a backslash, so it is meant to be appended to a base folder rather than used
+        /// Starts with a separator, so it is meant to be appended to a base folder rather than used
         /// as a full path.
         /// </summary>
-        public static string ProjectFile = @"\Graphics\Basketball.xpf";
+        public static string ProjectFile = "/Graphics/Basketball.xpf";
 
         public static FormMain formMain = null;
 
         public static string SettingsFile = "settings.ini";
 
         /// <summary>
-        /// Also starts with a backslash for appending, unlike the bare file names below, which
+        /// Also starts with a separator for appending, unlike the bare file names below, which
         /// InitLeaguePaths replaces with full paths under LeaguePath.
         /// </summary>
-        public static string TeamsFile = @"\teams.txt";
+        public static string TeamsFile = "/teams.txt";
         public static string CreditsFile = "Credits.txt";
 
         public static string NameKeysFile = "NameKeys.txt";
@@ -102,10 +102,10 @@ namespace BasketballClient
 
         public static string BigScorePeriodDescFile = "PeriodsDescsScoreSummary.txt";
 
-        public static string SponsorsPath = @"\Sponsors";
-        public static string LogosPath = @"\Logos";
-        public static string HeadshotsPath = @"\Headshots";
-        public static string RosterPath = @"\Roster";
+        public static string SponsorsPath = "/Sponsors";
+        public static string LogosPath = "/Logos";
+        public static string HeadshotsPath = "/Headshots";
+        public static string RosterPath = "/Roster";
 
         public static string ClientID = string.Empty;
 
@@ -267,7 +267,7 @@ namespace BasketballClient
         {	
             // Initialise Folders
             HeadshotsPath = GetHeadshotsPath(League);
-            // The folder getters return paths ending in a backslash, so callers can append a file
+            // The folder getters return paths ending in a separator, so callers can append a file
             // name without adding a separator.
             RosterPath = GetRosterPath(League);
             LogosPath = GetLeagueLogosPath(League);
@@ -314,22 +314,22 @@ namespace BasketballClient
         /// </summary>
         public static string GetHeadshotsPath(string strLeague)
         {
-            return LeaguesFolder + strLeague + @"\Headshots\";
+            return LeaguesFolder + strLeague + "/Headshots/";
         }
 
         public static string GetRosterPath(string strLeague)
         {
-            return LeaguesFolder + strLeague + @"\Roster\";
+            return LeaguesFolder + strLeague + "/Roster/";
         }
 
         public static string GetLeagueLogosPath(string strLeague)
         {
-            return LeaguesFolder + strLeague + @"\Logos\";
+            return LeaguesFolder + strLeague + "/Logos/";
         }
 
         public static string GetSponsorsPath(string strLeague)
         {
-            return LeaguesFolder + strLeague + @"\Sponsors\";
+            return LeaguesFolder + strLeague + "/Sponsors/";
         }
 
         /// <summary>

@@ -1076,9 +1076,9 @@ namespace BasketballClient
                 // network themes need reapplying.
                 m_leagueOrNetworkChanged = DateTime.Now;
 
-                // The league folder path ends with a backslash, so the logo path built from it has
+                // The league folder path ends with a separator, so the logo path built from it has
                 // a doubled separator. Windows accepts that path.
-                m_leaguePath = Globals.LeaguesFolder + m_league + @"\";
+                m_leaguePath = Globals.LeaguesFolder + m_league + "/";
                 if (!Directory.Exists(m_leaguePath))
                 {
                     try
@@ -1096,8 +1096,8 @@ namespace BasketballClient
                         ErrorLog.Log(ErrorLogType.Error, "Unable to create folder for the league '" + m_league + "'. Reason: " + ex.Message);
                     }
                 }
-                string strTmp = m_leaguePath + @"\Logos\";
-                m_networkPath = strTmp + @"Network\";
+                string strTmp = m_leaguePath + "/Logos/";
+                m_networkPath = strTmp + "Network/";
 
                 if (!Directory.Exists(m_networkPath))
                 {
@@ -1158,7 +1158,7 @@ namespace BasketballClient
                     return;
                 }
 
-                m_networkPath = Globals.LeaguesFolder + m_league + @"\Logos\Network\";
+                m_networkPath = Globals.LeaguesFolder + m_league + "/Logos/Network/";
                 if (!Directory.Exists(m_networkPath))
                 {
                     try

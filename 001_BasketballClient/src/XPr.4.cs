@@ -183,7 +183,7 @@ namespace BasketballClient
         {
             try
             {
-                string strLogoPath = m_leaguePath + "Logos\\" + m_league + "\\"; 
+                string strLogoPath = m_leaguePath + "Logos/" + m_league + "/"; 
                 objScene.SetTagLogo("^LOGO LEAGUE", strLogoPath);
                 objScene.SetTagVideo("^VIDEO LEAGUE", strLogoPath);
                 // Network tags are left untouched when no network path is set.
@@ -244,7 +244,7 @@ namespace BasketballClient
                 objScene.SetTagVisible("^LOGO TEAM", false);
                 return;
             }
-            string strLogoPath = m_leaguePath + "Logos\\" + strTeamCode + "\\";
+            string strLogoPath = m_leaguePath + "Logos/" + strTeamCode + "/";
             objScene.SetTagLogo("^LOGO TEAM", strLogoPath);
             objScene.SetTagVisible("^LOGO TEAM", true);
         }
@@ -256,8 +256,8 @@ namespace BasketballClient
 
         private void setTeamLogos(BLXpScene objScene, string strVisitorCode, string strHomeCode, string strTagPrefix) 
         {
-            string vstrLogoPath = m_leaguePath + "Logos\\" + strVisitorCode + "\\";
-            string hstrLogoPath = m_leaguePath + "Logos\\" + strHomeCode + "\\";
+            string vstrLogoPath = m_leaguePath + "Logos/" + strVisitorCode + "/";
+            string hstrLogoPath = m_leaguePath + "Logos/" + strHomeCode + "/";
             // A prefix gets a trailing space, so "BOX" yields "^BOX LOGO TEAM 1". An empty prefix
             // leaves the plain tag names.
             if (!string.IsNullOrEmpty(strTagPrefix) && !strTagPrefix.EndsWith(" ")) 
@@ -407,7 +407,7 @@ namespace BasketballClient
             {
                 oInfo = new TeamTransInfo();
             }
-            string strLoc = m_leaguePath + "Logos\\" + oInfo.Code + "\\";
+            string strLoc = m_leaguePath + "Logos/" + oInfo.Code + "/";
 
             if (nNdx == 1)
             {
@@ -446,7 +446,7 @@ namespace BasketballClient
             {
                 strAge = "Age: " + strAge;
             }
-            string strLoc = m_leaguePath + "Logos\\" + strTeamCode + "\\";
+            string strLoc = m_leaguePath + "Logos/" + strTeamCode + "/";
 
             // Index 1 also fills the unnumbered player and "^TEAM" tags, so scenes built for a
             // single player work with the same data.
@@ -674,7 +674,7 @@ namespace BasketballClient
         {
             // An empty sponsor hides the tag without calling SetTagLogo. The tag becomes visible
             // only when the logo actually loads.
-            string strLogoPath = (strSponsor.Length > 0 ? m_leaguePath + "Sponsors\\" + strSponsor + "\\" : string.Empty);
+            string strLogoPath = (strSponsor.Length > 0 ? m_leaguePath + "Sponsors/" + strSponsor + "/" : string.Empty);
             if (strSponsor.Length > 0 && objScene.SetTagLogo(strTag, strLogoPath))
             {
                 objScene.SetTagVisible(strTag, true);
@@ -701,7 +701,7 @@ namespace BasketballClient
         private bool setSponsorLogoDetectWidth(BLXpScene objScene, string strSponsor)
         {
             // strSponsor must not be null, because its Length is read before any null check.
-            string strLogoPath = (strSponsor.Length > 0 ? m_leaguePath + "Sponsors\\" + strSponsor + "\\" : string.Empty);
+            string strLogoPath = (strSponsor.Length > 0 ? m_leaguePath + "Sponsors/" + strSponsor + "/" : string.Empty);
             string strTag = "^LOGO SPONSOR";
             // Width detection applies only to scenes that have a wide or square show tag. If the
             // logo fails there, both are hidden and the code falls through to hide the logo and
@@ -736,7 +736,7 @@ namespace BasketballClient
         {
             // Unlike the logo paths, this path names a file rather than a folder. An index of 0 or
             // less selects the unnumbered tag.
-            string strHeadshotPath = (strHeadshot.Length > 0 ? m_leaguePath + "\\Headshots\\" + strTeamCode + "\\" + strHeadshot : string.Empty);
+            string strHeadshotPath = (strHeadshot.Length > 0 ? m_leaguePath + "/Headshots/" + strTeamCode + "/" + strHeadshot : string.Empty);
             string strTag = "^HEADSHOT PLAYER";
             if (nPlayerNdx > 0)
             {
@@ -757,7 +757,7 @@ namespace BasketballClient
                 // The exact file in the league's own logo folder is preferred. Otherwise any file
                 // in that folder whose name is strLogoFile followed by an extension is used.
                 // Whitespace-only names return empty.
-                string strLogoPath = m_leaguePath + "Logos\\" + m_league + "\\" + strLogoFile;
+                string strLogoPath = m_leaguePath + "Logos/" + m_league + "/" + strLogoFile;
                 if (File.Exists(strLogoPath))
                 {
                     return strLogoPath;
@@ -776,7 +776,7 @@ namespace BasketballClient
         {
             if (strTeam.Length > 0)
             {
-                string strLoc = m_leaguePath + "Logos\\" + strTeam + "\\";
+                string strLoc = m_leaguePath + "Logos/" + strTeam + "/";
                 DirectoryInfo dir = new DirectoryInfo(strLoc);
                 if (dir.Exists)
                 {
@@ -794,7 +794,7 @@ namespace BasketballClient
 
         private string findSponsorLogoPath(string strFile)
         {
-            string strLoc = m_leaguePath + "Sponsors\\";
+            string strLoc = m_leaguePath + "Sponsors/";
             DirectoryInfo dir = new DirectoryInfo(strLoc);
             if (dir.Exists)
             {
@@ -813,10 +813,10 @@ namespace BasketballClient
         {
             // An empty subfolder searches the Headshots root only. Subfolders below it are not
             // searched.
-            string strLoc = m_leaguePath + "Headshots\\";
+            string strLoc = m_leaguePath + "Headshots/";
             if (strSubFolder.Length > 0)
             {
-                strLoc += strSubFolder + "\\";
+                strLoc += strSubFolder + "/";
             }
             DirectoryInfo dir = new DirectoryInfo(strLoc);
             if (dir.Exists)

@@ -116,6 +116,71 @@ namespace BasketballClient
             return false;
         }
 
+        /// <summary>
+        /// Connects to the engine on first use (loading Globals.ProjectFile when LoadProject is
+        /// set) and registers the client. Returns false with strErrMsg set when it cannot.
+        /// </summary>
+        public bool Open(int nIntfVersion, string strClientID, ref string strErrMsg)
+        {
+            if (nIntfVersion != INTF_VERSION)
+            {
+                strErrMsg = "Interface version " + nIntfVersion.ToString() + " is not supported (" + INTF_VERSION.ToString() + " expected).";
+                return false;
+            }
+            try
+            {
+                if (m_xpEngine == null)
+                {
+                    m_xpEngine = new BLXprs.RallaTixEngine();
+                    m_dctScenes = new Dictionary<string, SceneObj>();
+                    m_lstMainScenes = new List<string>();
+                    m_bAddProject = Globals.LoadProject;
+                    if (m_bAddProject)
+                    {
+                        m_xpProject = new XPression.xpProject();
+                        m_xpProject.FileName = Application.StartupPath + Globals.ProjectFile;
+                        m_xpEngine.Engine.SetActiveProject(m_xpProject);
+                    }
+                    m_xpEngine.Engine.GetTransitionByName("XPr Std Fade", out m_xpTransFade);
+                    m_xpEngine.Engine.GetTransitionByName("XPr Std Fade to First Page", out m_xpTransFadeMain);
+                }
+                if (!IsOpened(strClientID))
+                {
+                    Globals.LstClientIDs.Add(strClientID);
+                }
+                return true;
+            }
+            catch (Exception ex)
+            {
+                strErrMsg = "Unable to connect to XPression. Reason: " + ex.Message;
+                ErrorLog.Log(ErrorLogType.Error, strErrMsg);
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// Unregisters the client; the last one out takes the graphics off air and lets the
+        /// engine go.
+        /// </summary>
+        public bool Close(string strClientID)
+        {
+            if (!Globals.LstClientIDs.Remove(strClientID))
+            {
+                return false;
+            }
+            if (Globals.LstClientIDs.Count == 0 && m_xpEngine != null)
+            {
+                m_bClosing = true;
+                ClearAll();
+                m_xpEngine = null;
+                m_xpProject = null;
+                m_xpTransFade = null;
+                m_xpTransFadeMain = null;
+                m_bClosing = false;
+            }
+            return true;
+        }
+
         public bool IsOpened(string strClientID)
         {
             return Globals.LstClientIDs.IndexOf(strClientID) >= 0;
