@@ -49,6 +49,7 @@ namespace BasketballClient
             readGuestListFromFile(Globals.GuestKeysFile, Globals.LstGuests);
             refreshGuestCombos();
 
+            fillSponsorCombos();
             TbxEventTitle.Text = Globals.EventTitle;
             CboBugSponsor.Text = Globals.BugSponsor;
             TbxBigScoreTitle.Text = Globals.ScoreSummaryTitle;
@@ -238,6 +239,34 @@ namespace BasketballClient
                 cbo.Items.Add(s);
             if (cbo.Text != strText)
                 cbo.Text = strText;
+        }
+
+        /// <summary>
+        /// Lists the league's sponsors, the folders under Sponsors that the engine takes the
+        /// logos from, in every sponsor combo, after an empty entry for no sponsor.
+        /// </summary>
+        private void fillSponsorCombos()
+        {
+            List<string> lstSponsors = new List<string>();
+            if (Directory.Exists(Globals.SponsorsPath))
+            {
+                lstSponsors.AddRange(Directory.GetDirectories(Globals.SponsorsPath).Select(d => Path.GetFileName(d)).OrderBy(d => d));
+            }
+            lstSponsors.Insert(0, string.Empty);
+
+            ComboBox[] acbo = new ComboBox[] {
+                CboBugSponsor, CboBigScoreSponsor, CboLocSponsor, CboGenBoardSponsor,
+                CboTInfoStatSponsor, CboTInfoInfoSponsor, CboPInfoStatSponsor, CboPInfoBioSponsor, CboPInfoInfoSponsor,
+                CboLineUpsSponsor, CboVLineUpsSponsor, CboHLineUpsSponsor,
+                CboPlyrComp2StatsSponsor, CboPlyrComp2InfoSponsor, CboPlyrComp3StatsSponsor, CboPlyrComp3InfoSponsor,
+                CboPlyrComp4StatsSponsor, CboPlyrComp4InfoSponsor, CboPlyrComp5StatsSponsor, CboPlyrComp5InfoSponsor,
+                CboGameSummarySponsor, CboGameSummaryInfoSponsor, CboOtherGamesSponsor, CboStatsFSSponsor,
+                CboVPlayerInfoSponsor, CboVPlayerStatsSponsor, CboVPlayerBioSponsor, CboVCoachInfoSponsor,
+                CboHPlayerInfoSponsor, CboHPlayerStatsSponsor, CboHPlayerBioSponsor, CboHCoachInfoSponsor };
+            foreach (ComboBox cbo in acbo.Concat(m_cboSponsors))
+            {
+                fillComboKeepText(cbo, lstSponsors);
+            }
         }
 
         /// <summary>
