@@ -30,7 +30,7 @@ namespace Tests
         public FormMain Form;
         public string LeaguePath;
 
-        public static App Start()
+        public static App Start(bool bLeaguesFolderSet = false)
         {
             if (s_uiThread == null)
             {
@@ -59,6 +59,12 @@ namespace Tests
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(root, "data"));
             CopyFolder(Path.Combine(RepoFolder, "001_BasketballClient", "Leagues"), root);
             Environment.CurrentDirectory = root;
+            if (bLeaguesFolderSet)
+            {
+                // as File > Preferences leaves it
+                new MineRia.IniFile(Path.Combine(root, "data", "MineRia", "BasketballClient", "settings.ini"))
+                    .WriteValue("Basketball", "LeaguesFolder", root + "/");
+            }
 
             App app = new App();
             app.LeaguePath = Path.Combine(root, "MIAA");
@@ -132,6 +138,69 @@ namespace Tests
         {
             return Ui(() => typeof(FormMain).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic |
                 BindingFlags.Public).Invoke(Form, args));
+        }
+
+        /// <summary>
+        /// A field of any object, such as a dialog's control.
+        /// </summary>
+        public static T Field<T>(object obj, string name)
+        {
+            return (T)obj.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(obj);
+        }
+
+        public static T OpenForm<T>() where T : Form
+        {
+            foreach (Form form in Application.OpenForms)
+            {
+                if (form is T)
+                {
+                    return (T)form;
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Answers the next modal dialog of type T: once it is open, the action runs on it (on
+        /// the UI thread, inside the dialog's own loop).
+        /// </summary>
+        public void Answer<T>(Action<T> action) where T : Form
+        {
+            Answer(f => f is T, f => action((T)f));
+        }
+
+        /// <summary>
+        /// Answers the next message box with the given button.
+        /// </summary>
+        public void AnswerMessageBox(DialogResult result)
+        {
+            Answer(f => f.GetType().Name == "MessageBoxForm", f => f.DialogResult = result);
+        }
+
+        private void Answer(Func<Form, bool> match, Action<Form> action)
+        {
+            SendOrPostCallback poll = null;
+            poll = _ =>
+            {
+                Form form = null;
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (match(f) && f.Visible)
+                    {
+                        form = f;
+                    }
+                }
+                if (form != null)
+                {
+                    action(form);
+                }
+                else
+                {
+                    Thread.Sleep(20);
+                    s_ui.Post(poll, null);
+                }
+            };
+            s_ui.Post(poll, null);
         }
 
         public void Click(string buttonName)

@@ -7,7 +7,7 @@ namespace Tests
     public class ControllerTests
     {
         // A frame of the given length, filled with '0', with its start and end bytes set.
-        private static byte[] Frame(int length, byte start, byte end)
+        internal static byte[] Frame(int length, byte start, byte end)
         {
             byte[] frame = Enumerable.Repeat((byte)'0', length).ToArray();
             frame[0] = start;
@@ -15,7 +15,7 @@ namespace Tests
             return frame;
         }
 
-        private static void Put(byte[] frame, int offset, string text)
+        internal static void Put(byte[] frame, int offset, string text)
         {
             for (int i = 0; i < text.Length; i++)
             {
@@ -23,7 +23,7 @@ namespace Tests
             }
         }
 
-        private static byte[] DaktronicsFrame()
+        internal static byte[] DaktronicsFrame()
         {
             byte[] f = Frame(33, 0x01, 0x04);
             Put(f, 1, "05:32.0");       // clock
