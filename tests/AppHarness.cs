@@ -66,6 +66,9 @@ namespace Tests
                     .WriteValue("Basketball", "LeaguesFolder", root + "/");
             }
 
+            // Each start is a fresh process to the program: its static settings start over.
+            typeof(Globals).TypeInitializer.Invoke(null, null);
+
             App app = new App();
             app.LeaguePath = Path.Combine(root, "MIAA");
             s_output.Clear();

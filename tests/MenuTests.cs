@@ -180,6 +180,8 @@ namespace Tests
                     app.WaitForEngine("^SCORE TEAM 2=105");
                     app.WaitForEngine("^CLOCK=:57.6");
                     Assert.Equal(76, app.Ui(() => app.Get<NumericUpDown>("upDownVScore").Value));
+                    app.Ui(() => app.Get<CheckMenuItem>("checkMenuItemAutoPilot").DoClick());
+                    Assert.Equal("AutoPilot OFF", app.Ui(() => app.Get<Xceed.SmartUI.Controls.StatusBar.SpringPanel>("AutoPilotPanel").Text));
                 }
             }
             finally
