@@ -241,6 +241,14 @@ namespace Tests
             {
                 Ui(() => Form.Close());
             }
+            Environment.CurrentDirectory = Path.GetTempPath();
+            try
+            {
+                Directory.Delete(Path.GetDirectoryName(LeaguePath), true);
+            }
+            catch (IOException)
+            {
+            }
         }
 
         private class EngineOutput : TextWriter
