@@ -23,16 +23,6 @@ namespace BasketballClient
             throw new NotImplementedException();
         }
 
-        private void BtnGuestOn_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        private void BtnHCoachInfoOn_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
         private void BtnHDefenseOn_Click(object sender, EventArgs e)
         {
             throw new NotImplementedException();
@@ -44,26 +34,6 @@ namespace BasketballClient
         }
 
         private void BtnHOffenseOn_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        private void BtnHPlayerBioOn_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        private void BtnHPlayerInfoOn_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        private void BtnHPlayerOff_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        private void BtnHPlayerStatsOn_Click(object sender, EventArgs e)
         {
             throw new NotImplementedException();
         }
@@ -348,11 +318,6 @@ namespace BasketballClient
             throw new NotImplementedException();
         }
 
-        private void BtnVCoachInfoOn_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
         private void BtnVDefenseOn_Click(object sender, EventArgs e)
         {
             throw new NotImplementedException();
@@ -364,26 +329,6 @@ namespace BasketballClient
         }
 
         private void BtnVOffenseOn_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        private void BtnVPlayerBioOn_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        private void BtnVPlayerInfoOn_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        private void BtnVPlayerOff_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        private void BtnVPlayerStatsOn_Click(object sender, EventArgs e)
         {
             throw new NotImplementedException();
         }
@@ -404,21 +349,6 @@ namespace BasketballClient
         }
 
         private void CboGenBoardVisitor_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        private void CboHCoach_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        private void CboHPlayer_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        private void CboHStats_SelectedIndexChanged(object sender, EventArgs e)
         {
             throw new NotImplementedException();
         }
@@ -484,16 +414,6 @@ namespace BasketballClient
         }
 
         private void CboTInfoTeam_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        private void CboVPlayer_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        private void CboVStats_SelectedIndexChanged(object sender, EventArgs e)
         {
             throw new NotImplementedException();
         }
@@ -833,16 +753,6 @@ namespace BasketballClient
             throw new NotImplementedException();
         }
 
-        private void TbxHPlayerNum_Leave(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        private void TbxHPlayerNum_TextChanged(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
         private void TbxPlayerComp_Leave(object sender, EventArgs e)
         {
             throw new NotImplementedException();
@@ -873,11 +783,6 @@ namespace BasketballClient
             throw new NotImplementedException();
         }
 
-        private void TbxVPlayerNum_TextChanged(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
         private void TmrGenBoardGroup_Tick(object sender, EventArgs e)
         {
             throw new NotImplementedException();
@@ -899,16 +804,6 @@ namespace BasketballClient
         }
 
         private void TmrTInfoGroup_Tick(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        private void tmrHPlayer_Tick(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        private void tmrVPlayer_Tick(object sender, EventArgs e)
         {
             throw new NotImplementedException();
         }
