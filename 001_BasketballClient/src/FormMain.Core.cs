@@ -52,6 +52,7 @@ namespace BasketballClient
                 { TbxPInfoStatValue4_1, TbxPInfoStatValue4_2 }, { TbxPInfoStatValue5_1, TbxPInfoStatValue5_2 } };
             m_xcboOTGTeams = new Xceed.Grid.Editors.GridComboBox();
             m_xcboOTGTeams.Enter += new EventHandler(m_xcboOTGTeams_Enter);
+            initOtherGamesColumns();
 
             Globals.ReadInitPreferences();
             Globals.LeaguePath = Globals.LeaguesFolder + Globals.League + Path.DirectorySeparatorChar;

@@ -115,6 +115,7 @@ namespace BasketballClient
 
             readOtherGameScoresFromFile(Globals.OtherGameScoresFile, m_lstOtherGameScores);
             fillOtherGameScoresGrid();
+            initLineUps();
         }
 
         /// <summary>

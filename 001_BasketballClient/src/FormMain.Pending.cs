@@ -23,46 +23,6 @@ namespace BasketballClient
             throw new NotImplementedException();
         }
 
-        private void BtnHDefenseOn_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        private void BtnHLineUpsOff_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        private void BtnHOffenseOn_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        private void BtnHSpecialsOn_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        private void BtnLineupsOff_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        private void BtnLineupsOn_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        private void BtnNextOtherGames_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        private void BtnOtherGamesOn_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
         private void BtnPInfoStatsL3Off_Click(object sender, EventArgs e)
         {
             throw new NotImplementedException();
@@ -318,26 +278,6 @@ namespace BasketballClient
             throw new NotImplementedException();
         }
 
-        private void BtnVDefenseOn_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        private void BtnVLineUpsOff_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        private void BtnVOffenseOn_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        private void BtnVSpecialsOn_Click(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
         private void CboGenBoardHome_SelectedIndexChanged(object sender, EventArgs e)
         {
             throw new NotImplementedException();
@@ -508,21 +448,6 @@ namespace BasketballClient
             throw new NotImplementedException();
         }
 
-        private void GrdHLineups_Leave(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        private void GrdLineupsHTeam_Leave(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        private void GrdLineupsVTeam_Leave(object sender, EventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
         private void GrdPlayerCompGroup_CurrentCellChanged(object sender, EventArgs e)
         {
             throw new NotImplementedException();
@@ -569,11 +494,6 @@ namespace BasketballClient
         }
 
         private void GrdTeamInfoGroup_MouseClick(object sender, MouseEventArgs e)
-        {
-            throw new NotImplementedException();
-        }
-
-        private void GrdVLineups_Leave(object sender, EventArgs e)
         {
             throw new NotImplementedException();
         }

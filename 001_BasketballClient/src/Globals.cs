@@ -285,6 +285,10 @@ namespace BasketballClient
             StatsGroupFile = LeaguePath + @"FullPageStats.txt";
 
             StandingsGroupFile = LeaguePath + @"Standings.txt";
+            VLineUpsFile = LeaguePath + @"VLineUps.txt";
+            HLineUpsFile = LeaguePath + @"HLineUps.txt";
+            FSVLineUpsFile = LeaguePath + @"FSVLineUps.txt";
+            FSHLineUpsFile = LeaguePath + @"FSHLineUps.txt";
 
             GameSummaryGroupFile = LeaguePath + @"GameSummaryGroups.txt";
             OtherGameScoresFile = LeaguePath + @"OtherGameScores.txt";
