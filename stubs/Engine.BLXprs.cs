@@ -14,7 +14,7 @@ namespace BLXprs
 {
     public class RallaTixEngine
     {
-        private readonly Dictionary<string, BLXpScene> m_scenes = new Dictionary<string, BLXpScene>();
+        private readonly Dictionary<string, BLXpScene> m_scenes = new Dictionary<string, BLXpScene>(StringComparer.OrdinalIgnoreCase);
 
         public RallaTixEngine()
         {

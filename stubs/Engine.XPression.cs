@@ -1,5 +1,5 @@
 // Stand-in for the render engine's SDK (outside code that cannot be had here): a plain engine in
-// memory. Any scene asked for exists and is created empty on first use; any object, material,
+// memory. Any scene asked for exists (names compared without case) and is created empty on first use; any object, material,
 // shader and anim controller is created on first lookup and kept. Taking a scene on air (when it
 // was off air or moves to another framebuffer/layer), taking it off air (when it was on air), and
 // every actual change to an object of a scene that is on air, prints one line to standard output:
@@ -448,7 +448,7 @@ namespace XPression
 
     public class xpEngine
     {
-        private readonly Dictionary<string, xpScene> m_scenes = new Dictionary<string, xpScene>();
+        private readonly Dictionary<string, xpScene> m_scenes = new Dictionary<string, xpScene>(StringComparer.OrdinalIgnoreCase);
         private readonly List<string> m_sceneNames = new List<string>();
         private readonly Dictionary<string, xpMaterial> m_materials = new Dictionary<string, xpMaterial>();
         private readonly Dictionary<string, xpTransition> m_transitions = new Dictionary<string, xpTransition>();

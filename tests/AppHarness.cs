@@ -81,6 +81,21 @@ namespace Tests
             return app;
         }
 
+        /// <summary>
+        /// Closes the program and starts it again on the same folders, as the next run would.
+        /// </summary>
+        public void Restart()
+        {
+            Ui(() => Form.Close());
+            typeof(Globals).TypeInitializer.Invoke(null, null);
+            Ui(() =>
+            {
+                Form = new FormMain();
+                Form.Show();
+            });
+            WaitFor(() => Get<Xceed.SmartUI.Controls.StatusBar.Panel>("StatusPanel").Text == "Ready", "the program to connect again");
+        }
+
         public static string RepoFolder
         {
             get

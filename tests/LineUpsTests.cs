@@ -136,14 +136,7 @@ namespace Tests
                 Assert.Equal("Defense|Dan Davis", lines[13 + 2]);
 
                 // the program closed and started again on the same league
-                app.Ui(() => app.Form.Close());
-                typeof(Globals).TypeInitializer.Invoke(null, null);
-                app.Ui(() =>
-                {
-                    app.Form = new FormMain();
-                    app.Form.Show();
-                });
-                app.WaitFor(() => app.Get<Xceed.SmartUI.Controls.StatusBar.Panel>("StatusPanel").Text == "Ready", "the program to connect");
+                app.Restart();
                 Assert.Equal("Dan Davis", app.Ui(() => app.Get<GridControl>("GrdVDefense").DataRows[2].Cells[0].Value));
                 Assert.Equal(13, app.Ui(() => app.Get<GridControl>("GrdVOffense").DataRows.Count));
             }

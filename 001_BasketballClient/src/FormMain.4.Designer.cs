@@ -432,7 +432,7 @@ namespace BasketballClient
                 this.BtnTInfoStatsFS4x2On.TabIndex = 3;
                 this.BtnTInfoStatsFS4x2On.Text = "4x2 On";
                 this.BtnTInfoStatsFS4x2On.UseVisualStyleBackColor = false;
-                this.BtnTInfoStatsFS4x2On.Click += new System.EventHandler(this.BtnTInfoStats4x2On_Click);
+                this.BtnTInfoStatsFS4x2On.Click += new System.EventHandler(this.BtnTInfoStatsFS4x2On_Click);
                 // 
                 // BtnTInfoStatsFS3x1On
                 // 

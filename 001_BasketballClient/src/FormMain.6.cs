@@ -792,6 +792,8 @@ namespace BasketballClient
                 CboTeamStatsHome.Items.Clear();
                 CboGameSummaryVisitor.Items.Clear();
                 CboGameSummaryHome.Items.Clear();
+                CboPInfoTeam.Items.Clear();
+                CboPInfoTeam.Items.AddRange(new object[] { "<Home>", "<Visitor>" });
                 m_xcboOTGTeams.Items.Clear();
 
                 this.comboBoxVTeam.Tag = Globals.League;
@@ -825,6 +827,7 @@ namespace BasketballClient
                         CboTeamStatsHome.Items.Add(team);
                         CboGameSummaryVisitor.Items.Add(team);
                         CboGameSummaryHome.Items.Add(team);
+                        CboPInfoTeam.Items.Add(team);
                         m_xcboOTGTeams.Items.Add(team);
                     }
                 }

@@ -112,6 +112,9 @@ namespace BasketballClient
 
             readPlayerInfoFromFile(Globals.PlayerInfoFile, m_lstPlayerInfo);
             fillGroupGrid(GrdPlayerInfoGroup, m_lstPlayerInfo.Select(pi => pi.GroupID));
+            readTeamInfoGroupsFromFile(Globals.TeamInfoFile, m_lstTeamInfoGroups);
+            fillGroupGrid(GrdTeamInfoGroup, m_lstTeamInfoGroups.Select(g => g.GroupID));
+            initPlayerCompGroups();
 
             readOtherGameScoresFromFile(Globals.OtherGameScoresFile, m_lstOtherGameScores);
             fillOtherGameScoresGrid();
@@ -190,6 +193,7 @@ namespace BasketballClient
                 saveSponsorsGroupsToFile(Globals.SponsorsFile, m_lstSponsorsGroups);
                 m_bSponsorsDirty = false;
             }
+            TbxTeamInfo_Leave(null, null);
         }
 
         /// <summary>
