@@ -831,6 +831,8 @@ namespace BasketballClient
                         m_xcboOTGTeams.Items.Add(team);
                     }
                 }
+                fillStatsFSTeamCombos();
+                fillGenBoardTeamCombos();
             }
             catch (Exception x)
             {

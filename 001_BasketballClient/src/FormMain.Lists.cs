@@ -115,6 +115,10 @@ namespace BasketballClient
             readTeamInfoGroupsFromFile(Globals.TeamInfoFile, m_lstTeamInfoGroups);
             fillGroupGrid(GrdTeamInfoGroup, m_lstTeamInfoGroups.Select(g => g.GroupID));
             initPlayerCompGroups();
+            readStatsFSGroupsFromFile(Globals.StatsFSFile, m_lstStatsFSGroups);
+            fillGroupGrid(GrdStatsFSGroup, m_lstStatsFSGroups.Select(g => g.GroupID));
+            readGenBoardGroupsFromFile(Globals.GenBoardFile, m_lstGenBoardGroups);
+            fillGroupGrid(GrdGenBoardGroup, m_lstGenBoardGroups.Select(g => g.GroupID));
 
             readOtherGameScoresFromFile(Globals.OtherGameScoresFile, m_lstOtherGameScores);
             fillOtherGameScoresGrid();
@@ -194,6 +198,8 @@ namespace BasketballClient
                 m_bSponsorsDirty = false;
             }
             TbxTeamInfo_Leave(null, null);
+            TbxStatsFS_Leave(null, null);
+            TbxGenBoard_Leave(null, null);
         }
 
         /// <summary>
@@ -289,7 +295,8 @@ namespace BasketballClient
                 CboPlyrComp2Stat1, CboPlyrComp2Stat2, CboPlyrComp2Stat3, CboPlyrComp2Stat4,
                 CboPlyrComp3Stat1, CboPlyrComp3Stat2, CboPlyrComp3Stat3, CboPlyrComp3Stat4,
                 CboPlyrComp4Stat1, CboPlyrComp4Stat2, CboPlyrComp4Stat3, CboPlyrComp4Stat4,
-                CboPlyrComp5Stat1, CboPlyrComp5Stat2, CboPlyrComp5Stat3, CboPlyrComp5Stat4, CboPlyrComp5Stat5 };
+                CboPlyrComp5Stat1, CboPlyrComp5Stat2, CboPlyrComp5Stat3, CboPlyrComp5Stat4, CboPlyrComp5Stat5,
+                CboStatFSTitle1, CboStatFSTitle2, CboStatFSTitle3, CboStatFSTitle4 };
             for (int i = 0; i < acbo.Length; i++)
                 fillComboKeepText(acbo[i], lstStats);
             for (int i = 0; i < m_cboPInfoStatsFields.Length; i++)
