@@ -38,6 +38,8 @@ namespace Tests
                 app.WaitFor(() => app.Ui(() => app.Get<CheckMenuItem>("checkMenuItemBugOn").Enabled), "F1 back");
                 Menu(app, "checkMenuItemBugOn");
                 app.WaitForEngine("XPR ONLINE ^SCOREBUG");
+                Menu(app, "checkMenuClockNoClock");
+                app.WaitForEngine("SET ^SCOREBUG", "^SHOW CLOCK NOCLOCK.visible=True");
             }
         }
 
@@ -152,6 +154,8 @@ namespace Tests
                 string line = app.WaitForEngine("XPR ONLINE ^SCORESUMMARY");
                 Assert.Contains("^QUARTER DESCRIPTION=End of 1st QUARTER", line);
                 Assert.Contains("Acme.png", line);
+                app.Ui(() => app.Get<ComboBox>("CboBigScoreSponsor").SelectedIndex = 0);
+                app.WaitForEngine("SET ^SCORESUMMARY", "^LOGO SPONSOR.visible=False");
                 Menu(app, "checkMenuItemBigScore");
                 app.WaitForEngine("XPR OFFLINE ^SCORESUMMARY");
             }

@@ -348,6 +348,20 @@ namespace BasketballClient
 
         private void CboBigScoreSponsor_SelectedIndexChanged(object sender, EventArgs e)
         {
+            try
+            {
+                if (Globals.xpr != null)
+                {
+                    Globals.xpr.bigScoreSponsor = CboBigScoreSponsor.Text;
+                }
+            }
+            catch (System.Exception ex)
+            {
+                ErrorLog.Log(
+                    ErrorLogType.Log,
+                    "Unable to set Score Summary Sponsor change. Reason: " +
+                    ex.Message);
+            }
         }
 
         private void BtnShotClockReset_Click(object sender, EventArgs e)

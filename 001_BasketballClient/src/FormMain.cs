@@ -614,17 +614,32 @@ namespace BasketballClient
 
         private void checkMenuClockNoClock_Click(object sender, SmartItemClickEventArgs e)
         {
-
+            setClockGraphics("NOCLOCK");
         }
 
         private void checkMenuClockClockOnly_Click(object sender, SmartItemClickEventArgs e)
         {
-
+            setClockGraphics("CLOCK");
         }
 
         private void checkMenuClockShotClock_Click(object sender, SmartItemClickEventArgs e)
         {
+            setClockGraphics("SHOTCLOCK");
+        }
 
+        /// <summary>
+        /// One of the three clock layouts of the bug is chosen at a time.
+        /// </summary>
+        private void setClockGraphics(string strClockGraphics)
+        {
+            Globals.ClockGraphics = strClockGraphics;
+            checkMenuClockNoClock.Checked = (strClockGraphics == "NOCLOCK");
+            checkMenuClockClockOnly.Checked = (strClockGraphics == "CLOCK");
+            checkMenuClockShotClock.Checked = (strClockGraphics == "SHOTCLOCK");
+            if (Globals.xpr != null)
+            {
+                Globals.xpr.clockGraphics = strClockGraphics;
+            }
         }
 
 
