@@ -407,38 +407,48 @@ namespace BasketballClient
 			}
 		}
 
+		/// <summary>
+		/// Replaces a slab title of "<Current>" or "<Previous>" with the name of that period and
+		/// tells so; any other title is left as it is.
+		/// </summary>
+		private bool setSlabTitleFromPeriod(ComboBox cbo)
+		{
+			// "<Current>" and "<Previous>" are replaced by the name of a period taken from the
+			// period counter. Period 5 becomes "OT". Period 6 passes 2 and period 7 passes 3 to
+			// the suffix helper. Setting the text raises this event again, and the real title is
+			// handled on that second pass.
+			if (cbo.Text != "<Current>" && cbo.Text != "<Previous>")
+				return false;
+
+			int nInn = (int)upDownPeriod.Value;
+			if (cbo.Text == "<Previous>")
+				nInn--;
+			// "<Previous>" during period 1 gives 0, so the title is cleared instead.
+			if (nInn > 0)
+			{
+				if (nInn > 5)
+					cbo.Text = Utilities.ThIt(nInn - 4);
+				else if (nInn == 5)
+					cbo.Text = "OT";
+				else
+					cbo.Text = Utilities.ThIt(nInn);
+			}
+			else
+			{
+				cbo.Text = String.Empty;
+				cbo.SelectedIndex = -1;
+			}
+			return true;
+		}
+
 		private void CboPInfoStatSlabTitle_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			if (m_bIniting || m_bFillData)
 				return;
 
 			ComboBox cbo = (ComboBox)sender;
-			// "<Current>" and "<Previous>" are replaced by the name of a period taken from the
-			// period counter. Period 5 becomes "OT". Period 6 passes 2 and period 7 passes 3 to
-			// the suffix helper. Setting the text raises this event again, and the real title is
-			// handled on that second pass.
-			if (cbo.Text == "<Current>" || cbo.Text == "<Previous>")
-			{
-				int nInn = (int)upDownPeriod.Value;
-				if (cbo.Text == "<Previous>")
-					nInn--;
-				// "<Previous>" during period 1 gives 0, so the title is cleared instead.
-				if (nInn > 0)
-				{
-					if (nInn > 5)
-						cbo.Text = Utilities.ThIt(nInn - 4);
-					else if (nInn == 5)
-						cbo.Text = "OT";
-					else
-						cbo.Text = Utilities.ThIt(nInn);
-				}
-				else
-				{
-					cbo.Text = String.Empty;
-					cbo.SelectedIndex = -1;
-				}
+			if (setSlabTitleFromPeriod(cbo))
 				return;
-			}
 
 			PlayerInfo oPI = getCurPlayerInfo(GrdPlayerInfoGroup);
 			if (null != oPI && null != m_oPlayerInfoPlayer)

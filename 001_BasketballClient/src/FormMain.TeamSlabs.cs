@@ -490,30 +490,9 @@ namespace BasketballClient
                 return;
 
             ComboBox cbo = (ComboBox)sender;
-            // "<Current>" and "<Previous>" are replaced by the name of a period taken from the
-            // period counter, as on the player slabs. Setting the text raises this event again,
-            // and the real title is saved on that second pass.
-            if (cbo.Text == "<Current>" || cbo.Text == "<Previous>")
-            {
-                int nInn = (int)upDownPeriod.Value;
-                if (cbo.Text == "<Previous>")
-                    nInn--;
-                if (nInn > 0)
-                {
-                    if (nInn > 5)
-                        cbo.Text = Utilities.ThIt(nInn - 4);
-                    else if (nInn == 5)
-                        cbo.Text = "OT";
-                    else
-                        cbo.Text = Utilities.ThIt(nInn);
-                }
-                else
-                {
-                    cbo.Text = String.Empty;
-                    cbo.SelectedIndex = -1;
-                }
+            // "<Current>" and "<Previous>" become the period's name, as on the player slabs.
+            if (setSlabTitleFromPeriod(cbo))
                 return;
-            }
 
             m_bTeamInfoDirty = true;
             TbxTeamInfo_Leave(null, null);
