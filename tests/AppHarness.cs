@@ -30,7 +30,7 @@ namespace Tests
         public FormMain Form;
         public string LeaguePath;
 
-        public static App Start(bool bLeaguesFolderSet = false)
+        public static App Start()
         {
             if (s_uiThread == null)
             {
@@ -59,12 +59,6 @@ namespace Tests
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(root, "data"));
             CopyFolder(Path.Combine(RepoFolder, "001_BasketballClient", "Leagues"), root);
             Environment.CurrentDirectory = root;
-            if (bLeaguesFolderSet)
-            {
-                // as File > Preferences leaves it
-                new MineRia.IniFile(Path.Combine(root, "data", "MineRia", "BasketballClient", "settings.ini"))
-                    .WriteValue("Basketball", "LeaguesFolder", root + "/");
-            }
 
             // Each start is a fresh process to the program: its static settings start over.
             typeof(Globals).TypeInitializer.Invoke(null, null);

@@ -26,10 +26,11 @@ namespace Tests
         [Fact]
         public void LeagueEditorAddsRenamesAndDeletesLeaguesAndSavesTeams()
         {
-            using (App app = App.Start(true))
+            using (App app = App.Start())
             {
                 Menu(app, "menuItemLeagueEditor");
                 FormLeagueEditor editor = app.Ui(() => App.OpenForm<FormLeagueEditor>());
+                Assert.Contains("MIAA", app.Ui(() => App.Field<ComboBox>(editor, "comboBoxLeague").Items.Cast<string>().ToList()));
                 Xceed.Grid.GridControl grid = App.Field<Xceed.Grid.GridControl>(editor, "grid");
                 Assert.Equal(4, app.Ui(() => grid.DataRows.Count));
 
@@ -66,7 +67,7 @@ namespace Tests
         [Fact]
         public void RosterEditorAddsAPlayerToTheTeamsRoster()
         {
-            using (App app = App.Start(true))
+            using (App app = App.Start())
             {
                 FormRosterEditor editor = app.Ui(() =>
                 {

@@ -226,7 +226,7 @@ namespace BasketballClient
 		#region League Config File Methods
 		private void refreshLeagueCombo() {
 			comboBoxLeague.Items.Clear();
-			DirectoryInfo dir1 = new DirectoryInfo(Globals.LeaguesFolder);
+			DirectoryInfo dir1 = new DirectoryInfo(Globals.LeaguesFolder.Length > 0 ? Globals.LeaguesFolder : ".");
 			if (dir1.Exists) {
 				foreach (DirectoryInfo dir2 in dir1.GetDirectories())
 					comboBoxLeague.Items.Add(dir2.Name.ToUpper());
