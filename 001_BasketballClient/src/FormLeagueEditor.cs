@@ -219,7 +219,7 @@ namespace BasketballClient
 		#endregion
 
 		private void grid_SelectedRowsChanged(object sender, EventArgs e) {
-			buttonEditRoster.Enabled = this.grid.CurrentRow.IsSelected;
+			buttonEditRoster.Enabled = this.grid.CurrentRow != null && this.grid.CurrentRow.IsSelected;
 		}
 
 
@@ -237,7 +237,7 @@ namespace BasketballClient
 				// Close edit window if open...
 				if (grid.CurrentRow is Xceed.Grid.InsertionRow)
 					((Xceed.Grid.InsertionRow)grid.CurrentRow).EndEdit();
-				else
+				else if (grid.CurrentRow is Xceed.Grid.DataRow)
 					((Xceed.Grid.DataRow)grid.CurrentRow).EndEdit();
 
 				if (m_strLeague.Length > 0) {
