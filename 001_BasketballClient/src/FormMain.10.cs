@@ -481,7 +481,10 @@ this.CboStatFSName3.Location = new System.Drawing.Point(7, 115);
 this.CboStatFSName3.Name = "CboStatFSName3";
 this.CboStatFSName3.Size = new System.Drawing.Size(176, 24);
 this.CboStatFSName3.TabIndex = 20;
+this.CboStatFSName3.SelectedIndexChanged += new System.EventHandler(this.CboStatsFSName_SelectedIndexChanged);
+this.CboStatFSName3.TextChanged += new System.EventHandler(this.TbxStatsFS_TextChanged);
 this.CboStatFSName3.Click += new System.EventHandler(this.CboStatFSName_Click);
+this.CboStatFSName3.Leave += new System.EventHandler(this.TbxStatsFS_Leave);
 #endregion
 
 #region - - - - - TbxStatsFSStat3_1 - - - - -
