@@ -106,6 +106,13 @@ namespace Tests
                 app.WaitForEngine("^SHOTCLOCK=:14");
                 Menu(app, "menuItemResetShotClock");
                 app.WaitForEngine("^SHOTCLOCK=:24");
+
+                // a step down at 0.0 leaves the shot clock at 0.0 and the game clock running
+                Menu(app, "checkMenuItemStartClock");
+                app.Ui(() => app.Get<NumericUpDown>("upDownShotClockSecs").Value = 0);
+                app.Ui(() => app.Get<NumericUpDown>("upDownShotClockSec10").Value = -1);
+                Assert.Equal(0, app.Ui(() => app.Get<NumericUpDown>("upDownShotClockSec10").Value));
+                Assert.True(app.Ui(() => app.Get<Timer>("timerClock").Enabled));
                 Menu(app, "checkMenuItemShotClock");
                 app.WaitForEngine("^SHOTCLOCK=");
             }

@@ -105,8 +105,8 @@ namespace BasketballClient
             }
             else if (upDownShotClockSec10.Value == -1)
             {
-                // At 0.0 the shot clock does not go negative. It stops the game clock start item,
-                // not the shot clock item.
+                // At 0.0 the shot clock does not go negative. It stops the shot clock start item,
+                // not the game clock item.
                 if (upDownShotClockSecs.Value > 0)
                 {
                     m_bIgnoreEvents = true;
@@ -116,9 +116,12 @@ namespace BasketballClient
                 }
                 else
                 {   // stop the clock
-                    if (checkMenuItemStartClock.Checked)
+                    m_bIgnoreEvents = true;
+                    upDownShotClockSec10.Value = 0;
+                    m_bIgnoreEvents = false;
+                    if (checkMenuItemStartShotClock.Checked)
                     {   
-                        this.checkMenuItemStartClock.DoClick();
+                        this.checkMenuItemStartShotClock.DoClick();
                     }
                 }
             }
