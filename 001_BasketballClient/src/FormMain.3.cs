@@ -420,7 +420,9 @@ namespace BasketballClient
 			// insert before the current row?
 			if( GrdTeamStats.CurrentRow != null && !(GrdTeamStats.CurrentRow is InsertionRow) )
 			{
+				m_bFillData = true;
 				row.EndEdit();
+				m_bFillData = false;
 				#region insert...
 				
 				// insert new row
@@ -454,11 +456,13 @@ namespace BasketballClient
 			else
 			{
 				// add new row at end
+				m_bFillData = true;
 				for( int i=0; i < GrdTeamStats.Columns.Count; i++ )
 				{
 					row.Cells[i].Value = string.Empty;
 				}
 				row.EndEdit();
+				m_bFillData = false;
 				stats.TeamStatsList.Add(new TeamStatsInfo());
 				
 				GrdTeamStats.CurrentRow = row;
