@@ -268,7 +268,7 @@ namespace BasketballClient
         /// dirty.
         /// </summary>
         private void GrdGameSummaryGroup_CurrentRowChanged(object sender, EventArgs e) {
-            MnuItemDeleteAllGameSummaryGroup.Enabled = GrdGameSummaryGroup.CurrentRow is DataRow;
+            MnuItemDeleteGameSummaryGroup.Enabled = GrdGameSummaryGroup.CurrentRow is DataRow;
 
             if (m_bIniting)
                 return;
@@ -441,7 +441,9 @@ namespace BasketballClient
             DataRow insertRow = GrdGameSummary.DataRows.AddNew();
             if (GrdGameSummary.CurrentRow != null && !(GrdGameSummary.CurrentRow is InsertionRow)) {
                 // save any pending changes
+                m_bFillData = true;
                 insertRow.EndEdit();
+                m_bFillData = false;
 
                 // insert before the current row
                 DataRow curRow = (DataRow)GrdGameSummary.CurrentRow;
@@ -467,9 +469,11 @@ namespace BasketballClient
             }
             else {
                 // add new row to end of list
+                m_bFillData = true;
                 for (int i = 0; i < GrdGameSummary.Columns.Count; i++)
                     insertRow.Cells[i].Value = string.Empty;
                 insertRow.EndEdit();
+                m_bFillData = false;
 
                 groupInfo.GameSummaryList.Add(new TeamStatsInfo());
 
