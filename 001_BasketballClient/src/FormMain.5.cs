@@ -313,14 +313,20 @@ namespace BasketballClient
 
 					// Load alStatRows with next row for transmitting limit.
 					ArrayList alOneStatRow = new ArrayList();
-					// Unlike the first page, a null cell here is left out and not replaced by an
-					// empty string, so a row can have fewer than three entries.
+					// As on the first page, a null cell sends an empty string, so every row has
+					// exactly three entries.
 					if (categoryRow.Cells["Category"].Value != null)
 						alOneStatRow.Add(((DataRow)categoryRow).Cells["Category"].Value.ToString());
+					else
+						alOneStatRow.Add(string.Empty);
 					if (categoryRow.Cells["Visitor"].Value != null)
 						alOneStatRow.Add(((DataRow)categoryRow).Cells["Visitor"].Value.ToString());
+					else
+						alOneStatRow.Add(string.Empty);
 					if (categoryRow.Cells["Home"].Value != null)
 						alOneStatRow.Add(((DataRow)categoryRow).Cells["Home"].Value.ToString());
+					else
+						alOneStatRow.Add(string.Empty);
 
 					alStatRows.Add(alOneStatRow);
 				}
@@ -574,7 +580,9 @@ namespace BasketballClient
 
 			if (GrdOtherGames.CurrentRow != null && !(GrdOtherGames.CurrentRow is InsertionRow))
 			{
+				m_bFillData = true;
 				newRow.EndEdit();
+				m_bFillData = false;
 				DataRow curRow = (DataRow)GrdOtherGames.CurrentRow;
 				// Copying runs from the bottom up so each row is read before it is overwritten.
 				// With 5 rows and the current one at index 1, copies go 3 to 4, 2 to 3, then 1 to
@@ -600,12 +608,14 @@ namespace BasketballClient
 			}
 			else
 			{
+				m_bFillData = true;
 				for (int nCellNdx = 0; nCellNdx < GrdOtherGames.Columns.Count; nCellNdx++)
 					newRow.Cells[nCellNdx].Value = string.Empty;
 
 				// When no data row is current, the blank row goes at the end of both the grid and
 				// the list.
 				newRow.EndEdit();   // Default row for Add New Row is edit mode.
+				m_bFillData = false;
 				m_lstOtherGameScores.Add(new OtherGameScore());
 
 				GrdOtherGames.CurrentRow = newRow;
