@@ -34,7 +34,7 @@ namespace BasketballClient
             object o = curDataRow.Cells["Name"].Value;
             // The old name is remembered so EditEnded can find the group under its previous
             // GroupID once the cell holds the new text.
-            m_strOldSponsorsGroup = (o != null ? o.ToString() : string.Empty);
+            m_strOldSponsorsGroup = (o != null ? o.ToString().Trim() : string.Empty);
 
             // The flag must be set before EnterEdit, because the EndingEdit and EditEnded handlers
             // read it to tell a rename from an insert.
@@ -48,7 +48,9 @@ namespace BasketballClient
             if (GrdSponsorsGroup.CurrentRow == null)
                 return;
 
-            DataRow curDataRow = (DataRow)GrdSponsorsGroup.CurrentRow;
+            DataRow curDataRow = GrdSponsorsGroup.CurrentRow as DataRow;
+            if (curDataRow == null)
+                return;
             // This assumes the Name cell is never null for a committed row. EndingEdit refuses
             // empty names, so stored rows always carry text.
             string strName = ((CellRow)curDataRow).Cells["Name"].Value.ToString();
@@ -79,7 +81,7 @@ namespace BasketballClient
                 // The grid row is matched to the saved group by an exact, case-sensitive name.
                 // Only the first match is removed, since group names are kept unique on rename and
                 // insert.
-                if (string.Compare(m_lstSponsorsGroups[j].GroupID, strName, false) == 0)
+                if (string.Compare(m_lstSponsorsGroups[j].GroupID, strName.Trim(), false) == 0)
                 {
                     m_lstSponsorsGroups.RemoveAt(j);
                     break;
@@ -395,7 +397,7 @@ namespace BasketballClient
 
         private void GrdSponsorsGroup_CurrentRowChanged(object sender, EventArgs e)
         {
-            MnuItemDeleteAllSponsorsGroup.Enabled = GrdSponsorsGroup.CurrentRow is DataRow;
+            MnuItemDeleteSponsorsGroup.Enabled = GrdSponsorsGroup.CurrentRow is DataRow;
 
             if (m_bIniting)
                 return;

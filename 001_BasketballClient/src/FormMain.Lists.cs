@@ -583,7 +583,7 @@ namespace BasketballClient
         private SponsorsGroupInfo getCurSponsorsGroup(GridControl grd)
         {
             string strName = curGroupName(grd);
-            return (strName != null ? findSponsorsGroup(strName, m_lstSponsorsGroups) : null);
+            return (strName != null ? findSponsorsGroup(strName.Trim(), m_lstSponsorsGroups) : null);
         }
 
         private PlayerInfo getCurPlayerInfo(GridControl grd)
