@@ -809,8 +809,8 @@ namespace BasketballClient
 				dictValues.Add(strStatsKey, strStatsName);
 				if (strStatsName.Length > 0)
 				{
-					dictValues.Add(strStatsName + "_Value1", m_tbxPInfoStatsValues[i, 0].Text);
-					dictValues.Add(strStatsName + "_Value2", m_tbxPInfoStatsValues[i, 1].Text);
+					dictValues[strStatsName + "_Value1"] = m_tbxPInfoStatsValues[i, 0].Text;
+					dictValues[strStatsName + "_Value2"] = m_tbxPInfoStatsValues[i, 1].Text;
 				}
 			}
 
@@ -904,8 +904,8 @@ namespace BasketballClient
 				dictValues.Add(strStatsKey, strStatsName);
 				if (strStatsName.Length > 0)
 				{
-					dictValues.Add(strStatsName + "_Value1", m_tbxPInfoStatsValues[i, 0].Text);
-					dictValues.Add(strStatsName + "_Value2", m_tbxPInfoStatsValues[i, 1].Text);
+					dictValues[strStatsName + "_Value1"] = m_tbxPInfoStatsValues[i, 0].Text;
+					dictValues[strStatsName + "_Value2"] = m_tbxPInfoStatsValues[i, 1].Text;
 				}
 			}
 

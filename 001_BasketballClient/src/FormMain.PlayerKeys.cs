@@ -278,7 +278,7 @@ namespace BasketballClient
                 dictValues.Add("Stats" + (i + 1).ToString(), strStatsName);
                 if (strStatsName.Length > 0)
                 {
-                    dictValues.Add(strStatsName + "_Value1", atbxValues[i].Text);
+                    dictValues[strStatsName + "_Value1"] = atbxValues[i].Text;
                 }
             }
 

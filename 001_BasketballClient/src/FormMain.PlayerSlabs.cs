@@ -396,7 +396,7 @@ namespace BasketballClient
 				string strStatsName = m_cboPInfoStatsFields[i].Text;
 				dictValues.Add("Stats" + (i + 1).ToString(), strStatsName);
 				if (strStatsName.Length > 0)
-					dictValues.Add(strStatsName + "_Value1", m_tbxPInfoStatsValues[i, 0].Text);
+					dictValues[strStatsName + "_Value1"] = m_tbxPInfoStatsValues[i, 0].Text;
 			}
 
 			// do the call; the footnote picks the layout with a footer line

@@ -539,8 +539,8 @@ namespace BasketballClient
                 dictValues.Add("Stats" + (i + 1).ToString(), strStatsName);
                 if (strStatsName.Length > 0)
                 {
-                    dictValues.Add(strStatsName + "_Value1", atbxValues[i, 0].Text);
-                    dictValues.Add(strStatsName + "_Value2", atbxValues[i, 1].Text);
+                    dictValues[strStatsName + "_Value1"] = atbxValues[i, 0].Text;
+                    dictValues[strStatsName + "_Value2"] = atbxValues[i, 1].Text;
                 }
             }
             return Utils.DictionaryToArrayList(dictValues);
