@@ -251,14 +251,13 @@ namespace BasketballClient
             // [4]: Current status message (e.g. "Qtr 3", "Final", etc.)
             // [5]: Another status message - currently used for the game clock portion of the scorebug.
             int nGames = 4;
-            // Picks how many game slots to fill. A count of 0 to 2 gives 2, 3 to 6 use the count
-            // itself, and 7 or more gives 4. A count of 5 or 6 leaves nGames at 5 or 6, so the
-            // switch below sets no "^SHOW GAMES" tag, but the 4-game scene is still requested.
+            // Picks how many game slots to fill. A count of 0 to 2 gives 2, 3 gives 3, and 4 or
+            // more gives 4.
             if (alsOtherGameScores.Count <= 2)
             {
                 nGames = 2;
             }
-            else if (alsOtherGameScores.Count < 7)
+            else if (alsOtherGameScores.Count < 4)
             {
                 nGames = alsOtherGameScores.Count;
             }
