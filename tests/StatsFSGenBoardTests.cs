@@ -83,6 +83,11 @@ namespace Tests
                 Assert.DoesNotContain("^SHOW 2 INFO.visible=False", line);
                 Assert.Contains("^SHOW 3+ INFO.visible=False", line);
 
+                // on air, a changed info line is written again
+                app.Ui(() => app.Get<TextBox>("TbxGenBoardInfo1").Text = "Hawks lead by 5");
+                app.Call("BtnGenBoardOn_Click", app.Get<Button>("BtnGenBoardOn"), EventArgs.Empty);
+                app.WaitForEngine("XPR SET Halftime Board", "^INFO 1=Hawks lead by 5");
+
                 app.Call("BtnGenBoardOff_Click", app.Get<Button>("BtnGenBoardOff"), EventArgs.Empty);
                 app.WaitForEngine("XPR OFFLINE Halftime Board");
 

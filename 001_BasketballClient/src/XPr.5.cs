@@ -115,6 +115,10 @@ namespace BasketballClient
                 if (string.Compare(Sponsor, objInfo.Sponsor) != 0) { return false; }
                 if (Info.Count != objInfo.Info.Count) { return false; }
                 if (InfoLong.Count != objInfo.InfoLong.Count) { return false; }
+                for (int i = 0; i < Info.Count; i++)
+                { if (string.Compare(Info[i], objInfo.Info[i]) != 0) { return false; } }
+                for (int i = 0; i < InfoLong.Count; i++)
+                { if (string.Compare(InfoLong[i], objInfo.InfoLong[i]) != 0) { return false; } }
 
                 if (VisitorInfo.Count != objInfo.VisitorInfo.Count) { return false; }
                 if (HomeInfo.Count != objInfo.HomeInfo.Count) { return false; }
