@@ -15,6 +15,8 @@ namespace BasketballClient
 {
     public partial class XPr
     {
+        private string m_strGenBoardPrvQualifier = null;
+
         /// <summary>
         /// Takes a scene's info board on air, or refreshes it in place if it is already on air.
         /// alsBoardInfo carries key/value settings: Scene, Framebuffer, Layer and LayerOffset.
@@ -152,7 +154,8 @@ namespace BasketballClient
                 {
                     // If the scene is on air and the content has not changed, it only replays; no
                     // tags are rewritten and the stored state stays as it is.
-                    bool bInfoSame = (m_objGenBoardPrvInfo != null ? m_objGenBoardPrvInfo.IsSame(objLowerThrdOnInfo) : false);
+                    bool bInfoSame = (m_objGenBoardPrvInfo != null ? m_objGenBoardPrvInfo.IsSame(objLowerThrdOnInfo) : false)
+                        && string.Equals(m_strGenBoardPrvQualifier, strQualifier);
                     if (bInfoSame)
                     {
                         // Restart scene
@@ -213,9 +216,9 @@ namespace BasketballClient
                 for (int i = 0; i < nLines; i++)
                 {
                     string strIndex = (i + 1).ToString();
-                    // This loop and the long-info loop read alsInfo and alsInfoLong without a null
-                    // check, unlike the copies above.
-                    string text = (alsInfo.Count > i ? (string)alsInfo[i] : string.Empty);
+                    // This loop and the long-info loop read the copies, so a null alsInfo or
+                    // alsInfoLong counts as empty, like the team loops above.
+                    string text = (objLowerThrdOnInfo.Info.Count > i ? objLowerThrdOnInfo.Info[i] : string.Empty);
                     if (i == 0)
                     {
                         // Line 1 is also written to the bare "^INFO" tag.
@@ -229,7 +232,7 @@ namespace BasketballClient
                 for (int i = 0; i < nLongLines; i++)
                 {
                     string strIndex = (i + 1).ToString();
-                    string text = (alsInfoLong.Count > i ? (string)alsInfoLong[i] : string.Empty);
+                    string text = (objLowerThrdOnInfo.InfoLong.Count > i ? objLowerThrdOnInfo.InfoLong[i] : string.Empty);
                     if (i == 0)
                     {
                         objScene.SetTagText("^INFOLONG", text);
@@ -239,7 +242,7 @@ namespace BasketballClient
 
                 // Example: 3 info lines show "^SHOW 3 INFO" and "^SHOW 1+ INFO" through "^SHOW 3+
                 // INFO". With 0 lines none show; above 10 only the "+" tags show, up to "9+".
-                int nLastContent = alsInfo.Count;
+                int nLastContent = objLowerThrdOnInfo.Info.Count;
                 for (int i = 1; i <= 10; i++)
                 {
                     string strIndex = i.ToString();
@@ -280,6 +283,7 @@ namespace BasketballClient
                 // still tracked.
                 m_objGenBoardScene = objScene;
                 m_objGenBoardPrvInfo = objLowerThrdOnInfo;
+                m_strGenBoardPrvQualifier = strQualifier;
 
                 m_bGenBoardOn = true;
             }
@@ -325,6 +329,7 @@ namespace BasketballClient
 
             m_bGenBoardOn = false;
             m_objGenBoardPrvInfo = null;
+            m_strGenBoardPrvQualifier = null;
             m_objGenBoardScene = null;
         }
     }
