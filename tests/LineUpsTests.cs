@@ -43,6 +43,8 @@ namespace Tests
                 Assert.Contains("^TITLE=STARTING LINEUP", line);
                 Assert.Contains("^NUM PLAYER 1=3", line);
                 Assert.Contains("^PLAYER 1=Alex Adams", line);
+                Assert.Contains("^FIRSTNAME PLAYER 1=Alex", line);
+                Assert.Contains("^LASTNAME PLAYER 1=Adams", line);
                 Assert.Contains("^PLAYER 2=Ben Baker", line);
                 app.Call("BtnVLineUpsOff_Click", null, EventArgs.Empty);
                 app.WaitForEngine("XPR OFFLINE SLAB LEFT LineUP NO SPONSOR fb=");

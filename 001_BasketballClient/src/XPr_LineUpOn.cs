@@ -100,8 +100,8 @@ namespace BasketballClient
 
                     objScene.SetTagText("^NUM PLAYER " + strIndex, strNum);
                     objScene.SetTagText("^PLAYER " + strIndex, strPlSurname);
-                    objScene.SetTagText("^FIRSTNAME PLAYER " + strIndex, strPlSurname);
-                    objScene.SetTagText("^LASTNAME PLAYER " + strIndex, strPlSurname);
+                    objScene.SetTagText("^FIRSTNAME PLAYER " + strIndex, strFirstname);
+                    objScene.SetTagText("^LASTNAME PLAYER " + strIndex, strLastname);
                     objScene.SetTagText("^POSITION PLAYER " + strIndex, strPos);
                     objScene.SetTagText("^POSITIONLONG PLAYER " + strIndex, strPosLong);
                 }
@@ -209,8 +209,8 @@ namespace BasketballClient
 
                     objScene.SetTagText("^NUM PLAYER " + strIndex, strNum);
                     objScene.SetTagText("^PLAYER " + strIndex, strPlSurname);
-                    objScene.SetTagText("^FIRSTNAME PLAYER " + strIndex, strPlSurname);
-                    objScene.SetTagText("^LASTNAME PLAYER " + strIndex, strPlSurname);
+                    objScene.SetTagText("^FIRSTNAME PLAYER " + strIndex, strFirstname);
+                    objScene.SetTagText("^LASTNAME PLAYER " + strIndex, strLastname);
                     objScene.SetTagText("^POSITION PLAYER " + strIndex, strPos);
                     objScene.SetTagText("^POSITIONLONG PLAYER " + strIndex, strPosLong);
 
@@ -388,8 +388,8 @@ namespace BasketballClient
 
                         objScene.SetTagText("^NUM PLAYER " + strIndex + strTeamPrefix, strNum);
                         objScene.SetTagText("^PLAYER " + strIndex + strTeamPrefix, strPlSurname);
-                        objScene.SetTagText("^FIRSTNAME PLAYER " + strIndex + strTeamPrefix, strPlSurname);
-                        objScene.SetTagText("^LASTNAME PLAYER " + strIndex + strTeamPrefix, strPlSurname);
+                        objScene.SetTagText("^FIRSTNAME PLAYER " + strIndex + strTeamPrefix, strFirstname);
+                        objScene.SetTagText("^LASTNAME PLAYER " + strIndex + strTeamPrefix, strLastname);
                         objScene.SetTagText("^POSITION PLAYER " + strIndex + strTeamPrefix, strpPos);
                         objScene.SetTagText("^POSITIONLONG PLAYER " + strIndex + strTeamPrefix, strpPosLong);
                     }
