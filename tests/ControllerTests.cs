@@ -72,6 +72,12 @@ namespace Tests
             Assert.True(c.hscoreDirty);
             Assert.Equal(45, c.hscore);
             Assert.Equal(5, c.minutes);
+
+            // a read that ends with the next frame's start byte still decodes the frame it completes
+            Put(f, 13, " 47");
+            c.Decode(f.Take(10).ToArray());
+            c.Decode(f.Skip(10).Concat(new byte[] { 0x01 }).ToArray());
+            Assert.Equal(47, c.hscore);
         }
 
         [Fact]

@@ -2,6 +2,7 @@ namespace MineRia
 {
     using System;
     using System.Collections.Generic;
+    using System.Globalization;
 
     public class BasketballController
     {
@@ -141,11 +142,14 @@ namespace MineRia
         private void DecodeDaktronics()
         {
             int start = 0;
-            // This scans the whole buffer and keeps the last start byte found. Older frames are
+            // This scans the whole buffer and keeps the last start byte that begins a complete
+            // frame, or the last one found if none is complete. Older frames are
             // dropped and only the newest one is decoded, so a backlog never replays stale values.
             for (int i = 0; i < this.m_serialBuffer.Count; i++)
             {
-                if (this.m_serialBuffer[i] == 1)
+                if (this.m_serialBuffer[i] == 1
+                    && (this.m_serialBuffer[start] != 1 || this.m_serialBuffer.Count - start < 33
+                        || this.m_serialBuffer.Count - i >= 33))
                 {
                     start = i;
                 }
@@ -317,7 +321,7 @@ namespace MineRia
                     // Parsing and reprinting the value normalises it, so "05.3" becomes "5.3" and
                     // " 24" becomes "24". An unparsable or blank field is kept as the trimmed raw
                     // text.
-                    if (sValue.Length > 0 && Decimal.TryParse(sValue, out sClockValue))
+                    if (sValue.Length > 0 && Decimal.TryParse(sValue, NumberStyles.Number, CultureInfo.InvariantCulture, out sClockValue))
                     {
                         // convert decimal to string using locale based decimal separator
                         sValue = sClockValue.ToString();
@@ -342,11 +346,14 @@ namespace MineRia
 
         private void DecodeOES()
         {
-            // This keeps the last start byte 2, so a backlog collapses to the newest frame.
+            // This keeps the last start byte 2 that begins a complete frame, or the last one found
+            // if none is complete, so a backlog collapses to the newest frame.
             int start = 0;
             for (int i = 0; i < this.m_serialBuffer.Count; i++)
             {
-                if (this.m_serialBuffer[i] == 2)
+                if (this.m_serialBuffer[i] == 2
+                    && (this.m_serialBuffer[start] != 2 || this.m_serialBuffer.Count - start < 23
+                        || this.m_serialBuffer.Count - i >= 23))
                 {
                     start = i;
                 }
@@ -634,11 +641,14 @@ namespace MineRia
 
         private void DecodeWhiteway()
         {
-            // This keeps the last start byte 2. Whiteway frames share the OES length of 23 bytes.
+            // This keeps the last start byte 1 or 2 that begins a complete frame, or the last one
+            // found if none is complete. Whiteway frames share the OES length of 23 bytes.
             int start = 0;
             for (int i = 0; i < this.m_serialBuffer.Count; i++)
             {
-                if (this.m_serialBuffer[i] == 2)
+                if ((this.m_serialBuffer[i] == 1 || this.m_serialBuffer[i] == 2)
+                    && ((this.m_serialBuffer[start] != 1 && this.m_serialBuffer[start] != 2)
+                        || this.m_serialBuffer.Count - start < 23 || this.m_serialBuffer.Count - i >= 23))
                 {
                     start = i;
                 }
@@ -671,8 +681,8 @@ namespace MineRia
                         iValue = 100 + (iValue - 65) * 10 + iValue2;
                     }
 
-                    // A home score of 0 is never stored, while the visitor score below accepts 0.
-                    if (iValue > 0 && this.hscore != iValue)
+                    // A home score of 0 is stored, like the visitor score below.
+                    if (this.hscore != iValue)
                     {
                         this.hscore = iValue;
                         this.hscoreDirty = true;
@@ -759,7 +769,7 @@ namespace MineRia
                     {
                         sValue = $"{sclk1}{sclk2}.{sclk10}";
                         decimal sclkValue = 0.0M;
-                        decimal.TryParse(sValue, out sclkValue);
+                        decimal.TryParse(sValue, NumberStyles.Number, CultureInfo.InvariantCulture, out sclkValue);
 
                         // From 0 to 4.9 the value is shown with tenths, such as "3.2".
                         if (sclkValue >= 0.0M && sclkValue <= 04.9M)
