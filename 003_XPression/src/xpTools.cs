@@ -62,8 +62,11 @@ namespace XPression
                 bitmap = xpImageToBitmap(Image);
                 if (bitmap != null)
                 {
-                    // Save with only a file name writes PNG, so ImageType has no effect here.
-                    bitmap.Save(FileName);
+                    // The requested image type selects the format passed to Save.
+                    System.Drawing.Imaging.ImageFormat format = System.Drawing.Imaging.ImageFormat.Png;
+                    if (ImageType == IMAGE_TYPE.IT_BMP)
+                        format = System.Drawing.Imaging.ImageFormat.Bmp;
+                    bitmap.Save(FileName, format);
                     success = true;
                 }
                 bitmap = null;
