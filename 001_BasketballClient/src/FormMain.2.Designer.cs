@@ -30,24 +30,16 @@ namespace BasketballClient
 			BtnShotClockOn.Click += new EventHandler(BtnShotClockOn_Click);
 			upDownShotClockSec10.Font = new Font("Microsoft Sans Serif", 18f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			upDownShotClockSec10.Location = new Point(121, 45);
-			NumericUpDown cm = upDownShotClockSec10;
-			int[] af = new int[]
-			{
-				10,
-				0,
-				0,
-				0
-			};
-			cm.Maximum = new decimal(af);
-			NumericUpDown cn = upDownShotClockSec10;
-			int[] ag = new int[]
-			{
-				1,
-				0,
-				0,
-				-2147483648
-			};
-			cn.Minimum = new decimal(ag);
+			upDownShotClockSec10.Maximum = new decimal(new int[] {
+			10,
+			0,
+			0,
+			0});
+			upDownShotClockSec10.Minimum = new decimal(new int[] {
+			1,
+			0,
+			0,
+			-2147483648});
 			upDownShotClockSec10.Name = "upDownShotClockSec10";
 			upDownShotClockSec10.Size = new Size(46, 35);
 			upDownShotClockSec10.TabIndex = 3;
@@ -55,29 +47,21 @@ namespace BasketballClient
 			upDownShotClockSec10.ValueChanged += new EventHandler(upDownShotClockSec10_ValueChanged);
 			upDownShotClockSecs.Font = new Font("Microsoft Sans Serif", 18f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			upDownShotClockSecs.Location = new Point(66, 45);
-			NumericUpDown co = upDownShotClockSecs;
-			int[] ah = new int[]
-			{
-				99,
-				0,
-				0,
-				0
-			};
-			co.Maximum = new decimal(ah);
+			upDownShotClockSecs.Maximum = new decimal(new int[] {
+			99,
+			0,
+			0,
+			0});
 			upDownShotClockSecs.Name = "upDownShotClockSecs";
 			upDownShotClockSecs.Size = new Size(46, 35);
 			upDownShotClockSecs.TabIndex = 1;
 			upDownShotClockSecs.TabStop = false;
 			upDownShotClockSecs.UpDownAlign = LeftRightAlignment.Left;
-			NumericUpDown cp = upDownShotClockSecs;
-			int[] ai = new int[]
-			{
-				15,
-				0,
-				0,
-				0
-			};
-			cp.Value = new decimal(ai);
+			upDownShotClockSecs.Value = new decimal(new int[] {
+			15,
+			0,
+			0,
+			0});
 			upDownShotClockSecs.ValueChanged += new EventHandler(upDownShotClockSecs_ValueChanged);
 			GrpBigScore.BackColor = Color.White;
 			GrpBigScore.Controls.Add(BtnBigScoreRefreshPeriodDesc);
