@@ -62,7 +62,7 @@ namespace BasketballClient
         private void MnuItemAddGameSummaryGroup_Click(object sender, EventArgs e) {
             InsRowGameSummaryGroup.BringIntoView();
             GrdGameSummaryGroup.CurrentRow = InsRowGameSummaryGroup;
-            GrdGameSummaryGroup.CurrentCell = ((InsertionRow)InsRowGameSummaryGroup).Cells["Name"];
+            GrdGameSummaryGroup.CurrentCell = InsRowGameSummaryGroup.Cells["Name"];
             if (!GrdGameSummaryGroup.CurrentCell.IsBeingEdited)
                 GrdGameSummaryGroup.CurrentCell.EnterEdit();
         }

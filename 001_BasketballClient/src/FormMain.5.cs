@@ -185,15 +185,15 @@ namespace BasketballClient
 					// Every filled slot has exactly three entries in this order: category,
 					// visitor, home. A null cell sends an empty string.
 					if (categoryRow.Cells["Category"].Value != null)
-						alOneStatRow.Add(((DataRow)categoryRow).Cells["Category"].Value.ToString());
+						alOneStatRow.Add(categoryRow.Cells["Category"].Value.ToString());
 					else
 						alOneStatRow.Add(string.Empty);
 					if (categoryRow.Cells["Visitor"].Value != null)
-						alOneStatRow.Add(((DataRow)categoryRow).Cells["Visitor"].Value.ToString());
+						alOneStatRow.Add(categoryRow.Cells["Visitor"].Value.ToString());
 					else
 						alOneStatRow.Add(string.Empty);
 					if (categoryRow.Cells["Home"].Value != null)
-						alOneStatRow.Add(((DataRow)categoryRow).Cells["Home"].Value.ToString());
+						alOneStatRow.Add(categoryRow.Cells["Home"].Value.ToString());
 					else
 						alOneStatRow.Add(string.Empty);
 
@@ -316,15 +316,15 @@ namespace BasketballClient
 					// As on the first page, a null cell sends an empty string, so every row has
 					// exactly three entries.
 					if (categoryRow.Cells["Category"].Value != null)
-						alOneStatRow.Add(((DataRow)categoryRow).Cells["Category"].Value.ToString());
+						alOneStatRow.Add(categoryRow.Cells["Category"].Value.ToString());
 					else
 						alOneStatRow.Add(string.Empty);
 					if (categoryRow.Cells["Visitor"].Value != null)
-						alOneStatRow.Add(((DataRow)categoryRow).Cells["Visitor"].Value.ToString());
+						alOneStatRow.Add(categoryRow.Cells["Visitor"].Value.ToString());
 					else
 						alOneStatRow.Add(string.Empty);
 					if (categoryRow.Cells["Home"].Value != null)
-						alOneStatRow.Add(((DataRow)categoryRow).Cells["Home"].Value.ToString());
+						alOneStatRow.Add(categoryRow.Cells["Home"].Value.ToString());
 					else
 						alOneStatRow.Add(string.Empty);
 

@@ -53,7 +53,7 @@ namespace BasketballClient
                 return;
             // This assumes the Name cell is never null for a committed row. EndingEdit refuses
             // empty names, so stored rows always carry text.
-            string strName = ((CellRow)curDataRow).Cells["Name"].Value.ToString();
+            string strName = curDataRow.Cells["Name"].Value.ToString();
 
             // delete the current row
             int i;
@@ -373,7 +373,7 @@ namespace BasketballClient
             // find the existing Sponsors Group
             for (int i = 0; i < GrdSponsorsGroup.DataRows.Count; i++)
             {
-                string s = (string)((CellRow)GrdSponsorsGroup.DataRows[i]).Cells["Name"].Value;
+                string s = (string)GrdSponsorsGroup.DataRows[i].Cells["Name"].Value;
                 if (string.Compare(s, (string)o, false) == 0)
                 {
                     m_nFindSponsorsGroupNdx = i;

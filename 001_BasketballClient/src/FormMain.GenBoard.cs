@@ -105,7 +105,7 @@ namespace BasketballClient
                 return;
 
             DataRow curDataRow = (DataRow)GrdGenBoardGroup.CurrentRow;
-            string strName = ((CellRow)curDataRow).Cells["Name"].Value.ToString();
+            string strName = curDataRow.Cells["Name"].Value.ToString();
 
             // The names below the current row move up one row and the last row is removed.
             int i;
@@ -306,7 +306,7 @@ namespace BasketballClient
 
             for (int i = 0; i < GrdGenBoardGroup.DataRows.Count; i++)
             {
-                string s = (string)((CellRow)GrdGenBoardGroup.DataRows[i]).Cells["Name"].Value;
+                string s = (string)GrdGenBoardGroup.DataRows[i].Cells["Name"].Value;
                 if (string.Compare(s, (string)o, false) == 0)
                 {
                     m_nFindGenBoardGroupNdx = i;

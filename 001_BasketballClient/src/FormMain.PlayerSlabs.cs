@@ -48,7 +48,7 @@ namespace BasketballClient
 				return;
 
 			DataRow curDataRow = (DataRow)GrdPlayerInfoGroup.CurrentRow;
-			string strName = ((CellRow)curDataRow).Cells["Name"].Value.ToString();
+			string strName = curDataRow.Cells["Name"].Value.ToString();
 
 			// Every Name value below the current row moves up by one, then the last row is
 			// removed.
@@ -217,7 +217,7 @@ namespace BasketballClient
 
 			for (int i = 0; i < GrdPlayerInfoGroup.DataRows.Count; i++)
 			{
-				string s = (string)((CellRow)GrdPlayerInfoGroup.DataRows[i]).Cells["Name"].Value;
+				string s = (string)GrdPlayerInfoGroup.DataRows[i].Cells["Name"].Value;
 				if (string.Compare(s, (string)o, false) == 0)
 				{
 					m_nFindPInfoGroupNdx = i;

@@ -118,7 +118,7 @@ namespace BasketballClient
                 return;
 
             DataRow curDataRow = (DataRow)GrdStatsFSGroup.CurrentRow;
-            string strName = ((CellRow)curDataRow).Cells["Name"].Value.ToString();
+            string strName = curDataRow.Cells["Name"].Value.ToString();
 
             // The names below the current row move up one row and the last row is removed.
             int i;
@@ -319,7 +319,7 @@ namespace BasketballClient
 
             for (int i = 0; i < GrdStatsFSGroup.DataRows.Count; i++)
             {
-                string s = (string)((CellRow)GrdStatsFSGroup.DataRows[i]).Cells["Name"].Value;
+                string s = (string)GrdStatsFSGroup.DataRows[i].Cells["Name"].Value;
                 if (string.Compare(s, (string)o, false) == 0)
                 {
                     m_nFindStatsFSGroupNdx = i;

@@ -78,7 +78,7 @@ namespace BasketballClient
                 return;
 
             DataRow curDataRow = (DataRow)GrdTeamInfoGroup.CurrentRow;
-            string strName = ((CellRow)curDataRow).Cells["Name"].Value.ToString();
+            string strName = curDataRow.Cells["Name"].Value.ToString();
 
             // delete the current row: the names below it move up one row, then the last row goes
             int i;
@@ -282,7 +282,7 @@ namespace BasketballClient
             // find the existing Team Info Group
             for (int i = 0; i < GrdTeamInfoGroup.DataRows.Count; i++)
             {
-                string s = (string)((CellRow)GrdTeamInfoGroup.DataRows[i]).Cells["Name"].Value;
+                string s = (string)GrdTeamInfoGroup.DataRows[i].Cells["Name"].Value;
                 if (string.Compare(s, (string)o, false) == 0)
                 {
                     m_nFindTeamInfoGroupNdx = i;
