@@ -57,7 +57,7 @@ namespace Tests
             // working folder, where the default (empty) leagues folder points.
             string root = Path.Combine(Path.GetTempPath(), "bbc-" + Guid.NewGuid().ToString("N"));
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(root, "data"));
-            CopyFolder(Path.Combine(RepoFolder, "001_BasketballClient", "Leagues"), root);
+            CopyFolder(Path.Combine(RepoFolder, "BasketballClient", "Leagues"), root);
             Environment.CurrentDirectory = root;
 
             // Each start is a fresh process to the program: its static settings start over.
