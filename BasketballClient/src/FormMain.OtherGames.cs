@@ -9,7 +9,8 @@ namespace BasketballClient
 {
     // The Other Game Scores tab: the games of GrdOtherGames on air, a page of up to
     // mc_nMaxOtherGameScores games at a time (the largest scene holds 4); Next shows the page after
-    // it. The rest of the tab (adding, editing, deleting games) is in FormMain.5.cs.
+    // it. The rest of the tab (adding, editing, deleting games) is in
+    // FormMain.GameSummaryAndOtherGamesGrid.cs.
     public partial class FormMain
     {
         private const int mc_nMaxOtherGameScores = 4;
