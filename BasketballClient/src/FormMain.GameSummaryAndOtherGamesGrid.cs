@@ -171,9 +171,9 @@ namespace BasketballClient
 					GrdGameSummary.CurrentRow.IsSelected = true;
 					// An open edit is committed before its cell is read, so a value the operator
 					// is still typing is sent.
-					if ((object)GrdGameSummary.CurrentCell != null && GrdGameSummary.CurrentCell.IsBeingEdited)
+					if (GrdGameSummary.CurrentCell != null && GrdGameSummary.CurrentCell.IsBeingEdited)
 						GrdGameSummary.CurrentCell.LeaveEdit(true);
-					if ((object)GrdGameSummary.CurrentRow != null)
+					if (GrdGameSummary.CurrentRow != null)
 						GrdGameSummary.CurrentRow.BringIntoView();
 
 					categoryRow = GrdGameSummary.CurrentRow as DataRow;
@@ -302,9 +302,9 @@ namespace BasketballClient
 					GrdGameSummary.CurrentCell = GrdGameSummary.DataRows[nStatsRowNdx].Cells["Category"];
 					GrdGameSummary.SelectedRows.Clear();
 					GrdGameSummary.CurrentRow.IsSelected = true;
-					if ((object)GrdGameSummary.CurrentCell != null && GrdGameSummary.CurrentCell.IsBeingEdited)
+					if (GrdGameSummary.CurrentCell != null && GrdGameSummary.CurrentCell.IsBeingEdited)
 						GrdGameSummary.CurrentCell.LeaveEdit(true);
-					if ((object)GrdGameSummary.CurrentRow != null)
+					if (GrdGameSummary.CurrentRow != null)
 						GrdGameSummary.CurrentRow.BringIntoView();
 
 					categoryRow = GrdGameSummary.CurrentRow as DataRow;
